@@ -11,7 +11,7 @@ namespace ASP
         /// <summary>
         /// Stays null: every literal of the page is in code, so no string resource is read.
         /// </summary>
-        private static object __stringResource;
+        private static object __stringResource = null;
 
         private static object __fileDependencies;
 
