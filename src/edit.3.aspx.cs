@@ -921,7 +921,6 @@ namespace ASP
             password.Width = new Unit(280d, UnitType.Pixel);
             password.MaxLength = 100;
             password.TextMode = TextBoxMode.Password;
-            password.Attributes["autocomplete"] = "off";
 
             return password;
         }
