@@ -22,6 +22,7 @@ public class EditUserPageTests : IClassFixture<Site>
     public void OpeningAUserShowsEveryTabAndSectionWithTheStoredValues()
     {
         Form page = site.Open("jsmith");
+        Assert.Contains("charset=utf-8", page.ContentType);
 
         // The literals and controls together make well-formed markup.
         XDocument.Parse(page.Html.Replace("&nbsp;", "&#160;"));

@@ -11,6 +11,9 @@ public class Form
 
     public readonly Dictionary<string, string> Fields = new Dictionary<string, string>();
 
+    /// <summary>The answer's Content-Type header.</summary>
+    public string ContentType;
+
     public Form(string html)
     {
         Html = html;

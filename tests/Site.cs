@@ -143,7 +143,7 @@ public sealed class Site : IDisposable
             throw new InvalidOperationException(response.StatusCode + " for " + userID + ":\n" + html);
         }
 
-        return new Form(html);
+        return new Form(html) { ContentType = response.Content.Headers.ContentType.ToString() };
     }
 
     private static int FreePort()
