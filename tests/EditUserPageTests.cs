@@ -62,6 +62,7 @@ public class EditUserPageTests : IClassFixture<Site>
         Assert.Equal("KRSXG5CTMVRXEZLU", page.Text("GoogleSecretKeyLabel"));
         Assert.Contains("images/admin-16.png", page.Html);
         Assert.DoesNotContain("Summer-2024", page.Html);
+        Assert.Equal(HttpStatusCode.NotFound, site.FileStatus("/App_Data/users.xml"));
     }
 
     [Fact]

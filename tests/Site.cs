@@ -109,6 +109,12 @@ public sealed class Site : IDisposable
         }
     }
 
+    /// <summary>The status of a GET for one of the site's files.</summary>
+    public HttpStatusCode FileStatus(string path)
+    {
+        return client.GetAsync(new Uri(new Uri(baseUrl), path)).Result.StatusCode;
+    }
+
     public Form Open(string userID)
     {
         return Read(client.GetAsync(baseUrl + userID).Result, userID);
