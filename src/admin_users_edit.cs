@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net.Mail;
+using System.Web;
 using System.Web.Security;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
@@ -146,7 +147,8 @@ public class admin_users_edit : Page
         StatusImage.ImageUrl = StatusLabel.Text == "Enabled" ? "~/images/enabled-16.png" : "~/images/disabled-16.png";
         OTPSecretKeyLabel.Text = (string)user.Element("OTPSecretKeyLabel");
         YubikeySecretKeyLabel.Text = (string)user.Element("YubikeySecretKeyLabel");
-        GoogleSecretKeyLabel.Text = HiddenGoogleSecretKey.Text;
+        // The key comes from a posted field, and a Label writes its text as markup.
+        GoogleSecretKeyLabel.Text = HttpUtility.HtmlEncode(HiddenGoogleSecretKey.Text);
         ViewState["SeparatePassword"] = (string)user.Element("SeparatePassword");
     }
 

@@ -95,6 +95,7 @@ public class EditUserPageTests : IClassFixture<Site>
         page.Fields["AuthenticationOption"] = "RADIUS";
         page.Fields["RADIUSUserName"] = "maria-radius";
         page.Fields["YubiTOTPClockDrift"] = "-7";
+        page.Fields["HiddenGoogleSecretKey"] = "MFRG<b>GZ</b>";
 
         site.Post(page, "SaveButton", "mjones");
 
@@ -106,6 +107,7 @@ public class EditUserPageTests : IClassFixture<Site>
         Assert.Equal("maria-radius", again.Fields["RADIUSUserName"]);
         Assert.Equal("-7", again.Fields["YubiTOTPClockDrift"]);
         Assert.Equal("vvrfkbjlnhdu", again.Text("YubikeySecretKeyLabel"));
+        Assert.Equal("MFRG<b>GZ</b>", again.Text("GoogleSecretKeyLabel"));
         XElement stored = site.StoredUser("mjones");
         Assert.Equal("Winter-2025", (string)stored.Element("Password"));
         Assert.Equal("Red-Falcon-17", (string)stored.Element("SeparatePassword"));
