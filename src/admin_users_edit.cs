@@ -208,6 +208,13 @@ public class admin_users_edit : Page
     /// <summary>Mails the separate password to the user, through Web.config's SMTP settings.</summary>
     protected void EmailSeparatePasswordButton_Click(object sender, ImageClickEventArgs e)
     {
+        // The button skips the page's validators, but a mail needs the address that one checks.
+        RequiredFieldValidator1.Validate();
+        if (!RequiredFieldValidator1.IsValid)
+        {
+            return;
+        }
+
         using (MailMessage mail = new MailMessage())
         using (SmtpClient smtp = new SmtpClient())
         {

@@ -194,6 +194,11 @@ public class EditUserPageTests : IClassFixture<Site>
     [Fact]
     public void TheSeparatePasswordIsMailedToTheUser()
     {
+        Form blank = site.Open("jsmith");
+        blank.Fields["EmailAddress"] = "";
+        Assert.Contains("Please specify the user's Email Address.", WebUtility.HtmlDecode(site.Post(blank, "EmailSeparatePasswordButton", "jsmith").Html));
+        Assert.Empty(Directory.GetFiles(site.MailDir));
+
         Form page = site.Post(site.Open("jsmith"), "GenerateSeparatePasswordButton", "jsmith");
         page = site.Post(page, "EmailSeparatePasswordButton", "jsmith");
         site.Post(page, "SaveButton", "jsmith");
