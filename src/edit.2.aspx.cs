@@ -219,6 +219,9 @@ System.Web.UI.HtmlControls.HtmlForm @__ctrl;
 form1 = @__ctrl;
 
 ((System.Web.UI.Control)(@__ctrl)).ID = "form1";
+
+// Enter in a field saves the form; else a browser clicks the first submit button, a Clear button.
+@__ctrl.DefaultButton = "SaveButton";
 System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
 
  @__parser.AddParsedSubObject(this.__BuildControl__control7());

@@ -96,6 +96,8 @@ public class EditUserPageTests : IClassFixture<Site>
         page.Fields["RADIUSUserName"] = "maria-radius";
         page.Fields["YubiTOTPClockDrift"] = "-7";
         page.Fields["HiddenGoogleSecretKey"] = "MFRG<b>GZ</b>";
+        // Enter in a field clicks Save, not the first Clear button.
+        Assert.Contains("WebForm_FireDefaultButton(event, 'SaveButton')", site.BrowserPage("mjones"));
 
         site.Post(page, "SaveButton", "mjones");
 

@@ -115,6 +115,14 @@ public sealed class Site : IDisposable
         return client.GetAsync(new Uri(new Uri(baseUrl), path)).Result.StatusCode;
     }
 
+    /// <summary>The page as a browser's name gets it, with the script that the page renders for one.</summary>
+    public string BrowserPage(string userID)
+    {
+        HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, baseUrl + userID);
+        request.Headers.UserAgent.ParseAdd("Mozilla/5.0 Chrome/120.0");
+        return client.SendAsync(request).Result.Content.ReadAsStringAsync().Result;
+    }
+
     public Form Open(string userID)
     {
         return Read(client.GetAsync(baseUrl + userID).Result, userID);
