@@ -1,585 +1,1135 @@
-namespace ASP {
-    using System;
-    using System.Web;
-    using System.Web.SessionState;
-    using System.Web.Security;
-    using System.Web.UI;
-    using System.Web.UI.WebControls;
-    using System.Web.UI.WebControls.WebParts;
-    using System.Web.UI.HtmlControls;
-    using Telerik.Web.UI;
-    
-    
-    public partial class admin_users_edit_aspx : global::admin_users_edit {
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control493() {
-            Telerik.Web.UI.RadComboBoxItem @__ctrl;
-            @__ctrl = new Telerik.Web.UI.RadComboBoxItem();
-            @__ctrl.ApplyStyleSheetSkin(this);
-            // Value "1" is the counter-based choice in this list. The YubiKey list uses "1" for
-            // TOTP, so the same string means a different method in each drop-down.
-            @__ctrl.Text = "Counter-Based";
-            @__ctrl.Value = "1";
-            // Records where this item sits in the markup so Page Inspector can map the control
-            // back to it. The call has no effect on rendering.
-            this.__PageInspector_SetTraceData(@__ctrl, null, 68821, 58, false);
-            return @__ctrl;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+
+namespace ASP
+{
+    public partial class admin_users_edit_aspx : global::admin_users_edit
+    {
+        private static bool __initialized;
+
+        /// <summary>
+        /// Stays null: every literal of the page is in code, so no string resource is read.
+        /// </summary>
+        private static object __stringResource = null;
+
+        private static object __fileDependencies;
+
+        public admin_users_edit_aspx()
+        {
+            AppRelativeVirtualPath = "~/admin/users/edit.aspx";
+            if (!__initialized)
+            {
+                __fileDependencies = GetWrappedFileDependencies(new string[] { "~/admin/users/edit.aspx" });
+                __initialized = true;
+            }
         }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control494() {
-            Telerik.Web.UI.RadComboBoxItem @__ctrl;
-            @__ctrl = new Telerik.Web.UI.RadComboBoxItem();
-            @__ctrl.ApplyStyleSheetSkin(this);
-            // Value "2" is the Google Authenticator compatible choice here, while in the YubiKey
-            // list "2" is HOTP. Never share value handling between the two lists.
-            @__ctrl.Text = "Google Authenticator compatible";
-            @__ctrl.Value = "2";
-            this.__PageInspector_SetTraceData(@__ctrl, null, 68929, 76, false);
-            return @__ctrl;
+
+        /// <summary>
+        /// Page Inspector is a Visual Studio tool that this host lacks, so the trace data goes
+        /// nowhere.
+        /// </summary>
+        private void __PageInspector_SetTraceData(params object[] parameters)
+        {
         }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void __BuildControl__control491(Telerik.Web.UI.RadComboBoxItemCollection __ctrl) {
-            Telerik.Web.UI.RadComboBoxItem @__ctrl1;
-            @__ctrl1 = this.__BuildControl__control492();
-            @__ctrl.Add(@__ctrl1);
-            Telerik.Web.UI.RadComboBoxItem @__ctrl3;
-            @__ctrl3 = this.__BuildControl__control493();
-            @__ctrl.Add(@__ctrl3);
-            Telerik.Web.UI.RadComboBoxItem @__ctrl5;
-            @__ctrl5 = this.__BuildControl__control494();
-            @__ctrl.Add(@__ctrl5);
+
+        private LiteralControl __BuildControl__control2()
+        {
+            return new LiteralControl("<!DOCTYPE html>\r\n\r\n<html xmlns=\"http://www.w3.org/1999/xhtml\">\r\n");
         }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private Telerik.Web.UI.RadComboBox __BuildControlOTPType() {
-            Telerik.Web.UI.RadComboBox @__ctrl;
-            @__ctrl = new Telerik.Web.UI.RadComboBox();
-            // The page field is assigned before any property is set. Code that refers to OTPType
-            // then sees this same instance, even if a later step throws.
-            this.OTPType = @__ctrl;
-            // Skin rules from the theme are applied first. The explicit Width, Skin and
-            // DropDownWidth below are set after, so they override any value the theme supplies.
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "OTPType";
-            global::System.Web.UI.WebControls.Unit @__unitWidth12 = new global::System.Web.UI.WebControls.Unit(155, global::System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.Width = @__unitWidth12;
-            @__ctrl.Skin = "Metro";
-            // The open list is 220px wide, against 155px for the closed box. This lets a long item
-            // text such as "Google Authenticator compatible" show in full when the list is open.
-            global::System.Web.UI.WebControls.Unit @__unitWidth13 = new global::System.Web.UI.WebControls.Unit(220, global::System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.DropDownWidth = @__unitWidth13;
-            // Changing the method should not fire the page's validators. Without this, a
-            // half-filled form could block the postback that switching methods needs.
-            @__ctrl.CausesValidation = false;
-            // Each change of selection posts the page back at once. This gives server code the
-            // chance to react to the new method before the form is saved.
-            @__ctrl.AutoPostBack = true;
-            // Items are added in list order, so their index follows the order they are built in.
-            // Code that selects by index, rather than by Value, depends on this order.
-            this.__BuildControl__control491(@__ctrl.Items);
-            this.__PageInspector_SetTraceData(@__ctrl, null, 68472, 707, false);
-            return @__ctrl;
+
+        private HtmlHead __BuildControlHead1()
+        {
+            HtmlHead head = new HtmlHead("head");
+            Head1 = head;
+
+            head.ID = "Head1";
+            HtmlTitle title = new HtmlTitle();
+            ((IParserAccessor)title).AddParsedSubObject(new LiteralControl("Edit User"));
+            ((IParserAccessor)head).AddParsedSubObject(title);
+
+            return head;
         }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private System.Web.UI.LiteralControl __BuildControl__control495() {
-            System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n" +
-                    "                                        </td>\r\n" +
-                    "                                    </tr>\r\n" +
-                    "                                    <tr>\r\n" +
-                    "                                        <td style=\"vertical-align: top; height: 20px;\"><strong>Time Step:</strong></td>\r\n" +
-                    "                                        <td style=\"vertical-align: top; height: 20px; width: 3px;\"></td>\r\n" +
-                    "                                        <td style=\"vertical-align: top; height: 20px;\">\r\n" +
-                    "                                                ");
-            this.__PageInspector_SetTraceData(@__ctrl, null, 69179, 498, true);
-            return @__ctrl;
+
+        private LiteralControl __BuildControl__control6()
+        {
+            return new LiteralControl("\r\n<body>\r\n    ");
         }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private System.Web.UI.WebControls.TextBox __BuildControlTOTPTimeStep() {
-            System.Web.UI.WebControls.TextBox @__ctrl;
-            @__ctrl = new System.Web.UI.WebControls.TextBox();
-            this.TOTPTimeStep = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "TOTPTimeStep";
-            global::System.Web.UI.WebControls.Unit @__unitWidth10 = new global::System.Web.UI.WebControls.Unit(151, global::System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.Width = @__unitWidth10;
-            // MaxLength only limits typing in the browser. A posted value can still be longer, so
-            // server code has to check the length and range itself.
-            @__ctrl.MaxLength = 100;
-            @__ctrl.Text = "";
-            this.__PageInspector_SetTraceData(@__ctrl, null, 69677, 98, false);
-            return @__ctrl;
+
+        private LiteralControl __BuildControl__control7()
+        {
+            return new LiteralControl("\r\n        ");
         }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private System.Web.UI.LiteralControl __BuildControl__control496() {
-            System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl(" Generally 30 or 60 seconds\r\n" +
-                    "                                        </td>\r\n" +
-                    "                                    </tr>\r\n" +
-                    "                                    <tr>\r\n" +
-                    "                                        <td style=\"vertical-align: top; height: 20px;\"><strong>Token Clock Drift:</strong></td>\r\n" +
-                    "                                        <td style=\"vertical-align: top; height: 20px; width: 3px;\"></td>\r\n" +
-                    "                                        <td style=\"vertical-align: top; height: 20px;\">\r\n" +
-                    "                                                ");
-            this.__PageInspector_SetTraceData(@__ctrl, null, 69775, 533, true);
-            return @__ctrl;
+
+        private Telerik.Web.UI.RadScriptManager __BuildControlRadScriptManager1()
+        {
+            Telerik.Web.UI.RadScriptManager scriptManager = new Telerik.Web.UI.RadScriptManager();
+            RadScriptManager1 = scriptManager;
+
+            scriptManager.ID = "RadScriptManager1";
+
+            return scriptManager;
         }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private System.Web.UI.WebControls.TextBox __BuildControlTOTPClockDrift() {
-            System.Web.UI.WebControls.TextBox @__ctrl;
-            @__ctrl = new System.Web.UI.WebControls.TextBox();
-            this.TOTPClockDrift = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "TOTPClockDrift";
-            global::System.Web.UI.WebControls.Unit @__unitWidth10 = new global::System.Web.UI.WebControls.Unit(151, global::System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.Width = @__unitWidth10;
-            @__ctrl.MaxLength = 100;
-            @__ctrl.Text = "";
-            this.__PageInspector_SetTraceData(@__ctrl, null, 70308, 100, false);
-            return @__ctrl;
+
+        private LiteralControl __BuildControl__control8()
+        {
+            return new LiteralControl("\r\n        ");
         }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private System.Web.UI.LiteralControl __BuildControl__control497() {
-            System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl(" How many seconds the user\'s token has drifted over time\r\n" +
-                    "                                        </td>\r\n" +
-                    "                                    </tr>\r\n" +
-                    "                                    <tr>\r\n" +
-                    "                                        <td style=\"vertical-align: top; height: 20px;\"><strong>Counter:</strong></td>\r\n" +
-                    "                                        <td style=\"vertical-align: top; height: 20px; width: 3px;\"></td>\r\n" +
-                    "                                        <td style=\"vertical-align: top; height: 20px;\">\r\n" +
-                    "                                                ");
-            this.__PageInspector_SetTraceData(@__ctrl, null, 70408, 552, true);
-            return @__ctrl;
+
+        private Telerik.Web.UI.RadAjaxManager __BuildControlRadAjaxManager1()
+        {
+            Telerik.Web.UI.RadAjaxManager ajaxManager = new Telerik.Web.UI.RadAjaxManager();
+            RadAjaxManager1 = ajaxManager;
+
+            ajaxManager.ID = "RadAjaxManager1";
+
+            return ajaxManager;
         }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private System.Web.UI.WebControls.TextBox __BuildControlHOTPUserCounter() {
-            System.Web.UI.WebControls.TextBox @__ctrl;
-            @__ctrl = new System.Web.UI.WebControls.TextBox();
-            this.HOTPUserCounter = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "HOTPUserCounter";
-            global::System.Web.UI.WebControls.Unit @__unitWidth10 = new global::System.Web.UI.WebControls.Unit(151, global::System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.Width = @__unitWidth10;
-            @__ctrl.MaxLength = 100;
-            @__ctrl.Text = "";
-            this.__PageInspector_SetTraceData(@__ctrl, null, 70960, 101, false);
-            return @__ctrl;
+
+        private LiteralControl __BuildControl__control64()
+        {
+            // Opens the div that __BuildControl__control591 closes after MainPanel.
+            return new LiteralControl("\r\n        <div>\r\n        ");
         }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private System.Web.UI.LiteralControl __BuildControl__control498() {
-            System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl(" What the current Counter is for the user\'s token\r\n" +
-                    "                                        </td>\r\n" +
-                    "                                    </tr>\r\n" +
-                    "                                    <tr>\r\n" +
-                    "                                        <td style=\"vertical-align: top; height: 20px;\"><strong>HOTP Digits:</strong></td>\r\n" +
-                    "                                        <td style=\"vertical-align: top; height: 20px; width: 3px;\"></td>\r\n" +
-                    "                                        <td style=\"vertical-align: top; height: 20px;\">\r\n" +
-                    "                                                ");
-            this.__PageInspector_SetTraceData(@__ctrl, null, 71061, 549, true);
-            return @__ctrl;
+
+        private LiteralControl __BuildControl__control65()
+        {
+            return new LiteralControl("\r\n            <div style=\"padding: 10px;\">\r\n                ");
         }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private System.Web.UI.WebControls.TextBox __BuildControlHOTPOTPDigits() {
-            System.Web.UI.WebControls.TextBox @__ctrl;
-            @__ctrl = new System.Web.UI.WebControls.TextBox();
-            this.HOTPOTPDigits = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "HOTPOTPDigits";
-            global::System.Web.UI.WebControls.Unit @__unitWidth10 = new global::System.Web.UI.WebControls.Unit(151, global::System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.Width = @__unitWidth10;
-            @__ctrl.MaxLength = 100;
-            @__ctrl.Text = "";
-            this.__PageInspector_SetTraceData(@__ctrl, null, 71610, 99, false);
-            return @__ctrl;
+
+        private Image __BuildControlImage2()
+        {
+            Image image = new Image();
+            Image2 = image;
+
+            image.ApplyStyleSheetSkin(this);
+            image.ID = "Image2";
+            image.ImageUrl = "~/images/edit-user-32.png";
+            image.ImageAlign = ImageAlign.AbsMiddle;
+
+            return image;
         }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private System.Web.UI.LiteralControl __BuildControl__control499() {
-            System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl(" Generally 6 or 8 digits (for Counter-Based authentication)\r\n" +
-                    "                                        </td>\r\n" +
-                    "                                    </tr>\r\n" +
-                    "                                </table>\r\n" +
-                    "                                <table border=\"0\" style=\"padding-top: 5px;\">\r\n" +
-                    "                                    <tr>\r\n" +
-                    "                                        <td style=\"width: 115px; vertical-align: top;\">\r\n" +
-                    "                                            ");
-            this.__PageInspector_SetTraceData(@__ctrl, null, 71709, 446, true);
-            return @__ctrl;
+
+        private LiteralControl __BuildControl__control66()
+        {
+            return new LiteralControl("&nbsp;<strong>Edit User</strong>&nbsp;&nbsp;");
         }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private System.Web.UI.WebControls.Label __BuildControlLabel19() {
-            System.Web.UI.WebControls.Label @__ctrl;
-            @__ctrl = new System.Web.UI.WebControls.Label();
-            this.Label19 = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "Label19";
-            @__ctrl.Font.Bold = true;
-            @__ctrl.Text = "Secret Key: ";
-            this.__PageInspector_SetTraceData(@__ctrl, null, 72155, 88, false);
-            return @__ctrl;
+
+        private Label __BuildControlUserAccountPolicyLabel()
+        {
+            Label policyLabel = new Label();
+            UserAccountPolicyLabel = policyLabel;
+
+            policyLabel.ApplyStyleSheetSkin(this);
+            policyLabel.ID = "UserAccountPolicyLabel";
+            policyLabel.Text = "";
+
+            return policyLabel;
         }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private System.Web.UI.LiteralControl __BuildControl__control500() {
-            System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n" +
-                    "                                            \r\n" +
-                    "                                        </td>\r\n" +
-                    "                                        <td style=\"vertical-align: middle;\">\r\n" +
-                    "                                            ");
-            this.__PageInspector_SetTraceData(@__ctrl, null, 72243, 217, true);
-            return @__ctrl;
+
+        private LiteralControl __BuildControl__control69()
+        {
+            return new LiteralControl("\r\n            </div>\r\n            ");
         }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private System.Web.UI.WebControls.Label __BuildControlOTPSecretKeyLabel() {
-            System.Web.UI.WebControls.Label @__ctrl;
-            @__ctrl = new System.Web.UI.WebControls.Label();
-            this.OTPSecretKeyLabel = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "OTPSecretKeyLabel";
-            @__ctrl.ForeColor = System.Drawing.Color.Red;
-            @__ctrl.Text = "";
-            this.__PageInspector_SetTraceData(@__ctrl, null, 72460, 85, false);
-            return @__ctrl;
+
+        private Telerik.Web.UI.RadCodeBlock __BuildControlRadCodeBlock2()
+        {
+            Telerik.Web.UI.RadCodeBlock codeBlock = new Telerik.Web.UI.RadCodeBlock();
+            RadCodeBlock2 = codeBlock;
+
+            codeBlock.ID = "RadCodeBlock2";
+
+            return codeBlock;
         }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private System.Web.UI.LiteralControl __BuildControl__control501() {
-            System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                            ");
-            this.__PageInspector_SetTraceData(@__ctrl, null, 72545, 46, true);
-            return @__ctrl;
+
+        private LiteralControl __BuildControl__control72()
+        {
+            return new LiteralControl("\r\n            ");
         }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private Telerik.Web.UI.RadButton __BuildControlClearOTPSecretButton() {
-            Telerik.Web.UI.RadButton @__ctrl;
-            @__ctrl = new Telerik.Web.UI.RadButton();
-            this.ClearOTPSecretButton = @__ctrl;
-            // SkinID is set before ApplyStyleSheetSkin because the theme looks up the skin by
-            // SkinID. Setting it afterwards would leave the Metro skin unapplied.
-            @__ctrl.SkinID = "Metro";
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "ClearOTPSecretButton";
-            @__ctrl.Text = "Clear";
-            @__ctrl.ToolTip = "Click to clear the user\'s Secret Key";
-            // Nudges the button up 2px so it lines up with the red key label in the same cell.
-            @__ctrl.Attributes["style"] = "margin-top: -2px;";
-            this.__PageInspector_SetTraceData(@__ctrl, null, 72591, 181, false);
-            return @__ctrl;
+
+        /// <summary>
+        /// One tab a page view of RadMultiPage1, in the same order.
+        /// </summary>
+        private Telerik.Web.UI.RadTabStrip __BuildControlRadTabStrip1()
+        {
+            Telerik.Web.UI.RadTabStrip tabStrip = new Telerik.Web.UI.RadTabStrip();
+            RadTabStrip1 = tabStrip;
+
+            tabStrip.ApplyStyleSheetSkin(this);
+            tabStrip.ID = "RadTabStrip1";
+            tabStrip.Tabs.Add(new Telerik.Web.UI.RadTab { Text = "Account Details", PageViewID = "AccountDetailsPage" });
+            tabStrip.Tabs.Add(new Telerik.Web.UI.RadTab { Text = "Miscellaneous", PageViewID = "MiscellaneousPage" });
+            tabStrip.Tabs.Add(new Telerik.Web.UI.RadTab { Text = "Authentication Options", PageViewID = "AuthenticationOptionsPage" });
+            tabStrip.Tabs.Add(new Telerik.Web.UI.RadTab { Text = "Mobile Access", PageViewID = "MobileAccessPage" });
+
+            return tabStrip;
         }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private System.Web.UI.LiteralControl __BuildControl__control502() {
-            System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("<br />\r\n" +
-                    "                                        </td>\r\n" +
-                    "                                    </tr>\r\n" +
-                    "                                </table>\r\n" +
-                    "                            </div>\r\n" +
-                    "                        </fieldset>\r\n" +
-                    "                        <br />\r\n" +
-                    "                    ");
-            this.__PageInspector_SetTraceData(@__ctrl, null, 72772, 265, true);
-            return @__ctrl;
+
+        private LiteralControl __BuildControl__control79()
+        {
+            return new LiteralControl("\r\n            ");
         }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlOneTimePasswordSettings() {
-            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
-            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
-            this.OneTimePasswordSettings = @__ctrl;
-            @__ctrl.ID = "OneTimePasswordSettings";
-            // The section starts visible. Any hide or show of these settings has to change this
-            // style attribute, or the Visible property, on the server.
-            @__ctrl.Attributes["style"] = "display: block;";
-            System.Web.UI.LiteralControl @__ctrl1;
-            // The first fragment comes from a builder not listed here. It has to open the table
-            // cell that the OTPType drop-down sits in.
-            @__ctrl1 = this.__BuildControl__control490();
-            // Children go in through the parser interface, which is how markup content is
-            // attached. The result is the same child list that rendering walks in order.
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)((global::System.Web.UI.HtmlControls.HtmlGenericControl)(@__ctrl)));
-            @__parser.AddParsedSubObject(@__ctrl1);
-            Telerik.Web.UI.RadComboBox @__ctrl10;
-            @__ctrl10 = this.__BuildControlOTPType();
-            @__parser.AddParsedSubObject(@__ctrl10);
-            System.Web.UI.LiteralControl @__ctrl11;
-            // This fragment closes the method row and opens the Time Step cell, so it must stay
-            // between the drop-down and TOTPTimeStep.
-            @__ctrl11 = this.__BuildControl__control495();
-            @__parser.AddParsedSubObject(@__ctrl11);
-            System.Web.UI.WebControls.TextBox @__ctrl12;
-            @__ctrl12 = this.__BuildControlTOTPTimeStep();
-            @__parser.AddParsedSubObject(@__ctrl12);
-            System.Web.UI.LiteralControl @__ctrl13;
-            // Closes the Time Step row, after its hint text "Generally 30 or 60 seconds", and
-            // opens the Clock Drift cell.
-            @__ctrl13 = this.__BuildControl__control496();
-            @__parser.AddParsedSubObject(@__ctrl13);
-            System.Web.UI.WebControls.TextBox @__ctrl36;
-            @__ctrl36 = this.__BuildControlTOTPClockDrift();
-            @__parser.AddParsedSubObject(@__ctrl36);
-            System.Web.UI.LiteralControl @__ctrl37;
-            // Closes the Clock Drift row and opens the Counter cell.
-            @__ctrl37 = this.__BuildControl__control497();
-            @__parser.AddParsedSubObject(@__ctrl37);
-            System.Web.UI.WebControls.TextBox @__ctrl38;
-            @__ctrl38 = this.__BuildControlHOTPUserCounter();
-            @__parser.AddParsedSubObject(@__ctrl38);
-            System.Web.UI.LiteralControl @__ctrl39;
-            // Closes the Counter row and opens the HOTP Digits cell.
-            @__ctrl39 = this.__BuildControl__control498();
-            @__parser.AddParsedSubObject(@__ctrl39);
-            System.Web.UI.WebControls.TextBox @__ctrl40;
-            @__ctrl40 = this.__BuildControlHOTPOTPDigits();
-            @__parser.AddParsedSubObject(@__ctrl40);
-            System.Web.UI.LiteralControl @__ctrl41;
-            // Closes the digits row and the first table. It then opens a second table for the
-            // secret key, so everything after this call sits in the new table.
-            @__ctrl41 = this.__BuildControl__control499();
-            @__parser.AddParsedSubObject(@__ctrl41);
-            System.Web.UI.WebControls.Label @__ctrl42;
-            @__ctrl42 = this.__BuildControlLabel19();
-            @__parser.AddParsedSubObject(@__ctrl42);
-            System.Web.UI.LiteralControl @__ctrl43;
-            // Closes the "Secret Key:" caption cell and opens the cell that holds the key display
-            // and the Clear button.
-            @__ctrl43 = this.__BuildControl__control500();
-            @__parser.AddParsedSubObject(@__ctrl43);
-            System.Web.UI.WebControls.Label @__ctrl44;
-            @__ctrl44 = this.__BuildControlOTPSecretKeyLabel();
-            @__parser.AddParsedSubObject(@__ctrl44);
-            System.Web.UI.LiteralControl @__ctrl45;
-            @__ctrl45 = this.__BuildControl__control501();
-            @__parser.AddParsedSubObject(@__ctrl45);
-            Telerik.Web.UI.RadButton @__ctrl46;
-            @__ctrl46 = this.__BuildControlClearOTPSecretButton();
-            @__parser.AddParsedSubObject(@__ctrl46);
-            System.Web.UI.LiteralControl @__ctrl47;
-            // Closes the secret-key table, the padded div and the fieldset. The div and fieldset
-            // are opened in markup before this section, so this fragment must stay last.
-            @__ctrl47 = this.__BuildControl__control502();
-            @__parser.AddParsedSubObject(@__ctrl47);
-            this.__PageInspector_SetTraceData(@__ctrl, null, 67395, 5648, false);
-            return @__ctrl;
+
+        private Telerik.Web.UI.RadMultiPage __BuildControlRadMultiPage1()
+        {
+            Telerik.Web.UI.RadMultiPage multiPage = new Telerik.Web.UI.RadMultiPage();
+            RadMultiPage1 = multiPage;
+
+            multiPage.ApplyStyleSheetSkin(this);
+            multiPage.ID = "RadMultiPage1";
+
+            IParserAccessor parser = multiPage;
+            parser.AddParsedSubObject(__BuildControlAccountDetailsPage());
+            parser.AddParsedSubObject(__BuildControlMiscellaneousPage());
+            parser.AddParsedSubObject(__BuildControlAuthenticationOptionsPage());
+            parser.AddParsedSubObject(__BuildControlMobileAccessPage());
+
+            return multiPage;
         }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private System.Web.UI.LiteralControl __BuildControl__control503() {
-            System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n\r\n                     ");
-            this.__PageInspector_SetTraceData(@__ctrl, null, 73043, 25, true);
-            return @__ctrl;
+
+        private LiteralControl __BuildControl__control568()
+        {
+            return new LiteralControl("\r\n            <div style=\"padding: 15px;\">\r\n                ");
         }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private System.Web.UI.LiteralControl __BuildControl__control504() {
-            System.Web.UI.LiteralControl @__ctrl;
-            // Opens the YubiKey fieldset, its instructions and the table, ending inside the cell
-            // for the YubiType drop-down. The matching closing tags come from fragments added
-            // later, in order.
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n" +
-                    "                            <fieldset style=\"width: 900px; height: 100%;\">\r\n" +
-                    "                            <legend>YubiKey Authentication Settings</legend>\r\n" +
-                    "                                <div style=\"padding: 10px;\">\r\n" +
-                    "                                    Select which type of YubiKey authentication method to use, and follow instructions below as appropriate:\r\n" +
-                    "                                    <br /><br />\r\n" +
-                    "                                    1. Yubico OTP - give the Secret Key field focus, and press the button on your YubiKey\r\n" +
-                    "                                    <br />\r\n" +
-                    "                                    2. TOTP - Generate a QR Code and use the Yubico Authenticator App to scan the QR Code in\r\n" +
-                    "                                    <br />\r\n" +
-                    "                                    3. HOTP - Using the Yubico Personalization tool, copy and paste the HOTP Secret Key from the tool into the field below\r\n" +
-                    "\r\n" +
-                    "                                    <br /><br />\r\n" +
-                    "\r\n" +
-                    "                                    <table style=\"padding: 0px; border: 0px;\">\r\n" +
-                    "                                        <tr>\r\n" +
-                    "                                            <td style=\"vertical-align: top; height: 20px;\"><strong>Authentication Type:</strong></td>\r\n" +
-                    "                                            <td style=\"vertical-align: top; height: 20px; width: 3px;\"></td>\r\n" +
-                    "                                            <td style=\"vertical-align: top; height: 20px;\">\r\n" +
-                    "                                                    ");
-            this.__PageInspector_SetTraceData(@__ctrl, null, 73133, 1473, true);
-            return @__ctrl;
+
+        private Telerik.Web.UI.RadButton __BuildControlSaveButton()
+        {
+            Telerik.Web.UI.RadButton saveButton = new Telerik.Web.UI.RadButton();
+            SaveButton = saveButton;
+
+            saveButton.ApplyStyleSheetSkin(this);
+            saveButton.ID = "SaveButton";
+            saveButton.Text = "Save";
+
+            return saveButton;
         }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control506() {
-            Telerik.Web.UI.RadComboBoxItem @__ctrl;
-            @__ctrl = new Telerik.Web.UI.RadComboBoxItem();
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.Text = "Yubico OTP";
-            @__ctrl.Value = "0";
-            this.__PageInspector_SetTraceData(@__ctrl, null, 74859, 55, false);
-            return @__ctrl;
+
+        private LiteralControl __BuildControl__control570()
+        {
+            return new LiteralControl("&nbsp;\r\n                ");
         }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control507() {
-            Telerik.Web.UI.RadComboBoxItem @__ctrl;
-            @__ctrl = new Telerik.Web.UI.RadComboBoxItem();
-            @__ctrl.ApplyStyleSheetSkin(this);
-            // The text contains an en dash rather than a hyphen. Code that matches on Text instead
-            // of Value has to use the same character.
-            @__ctrl.Text = "OATH – TOTP";
-            @__ctrl.Value = "1";
-            this.__PageInspector_SetTraceData(@__ctrl, null, 74968, 56, false);
-            return @__ctrl;
+
+        /// <summary>
+        /// Cancel drops the edits, so it skips the validators.
+        /// </summary>
+        private Telerik.Web.UI.RadButton __BuildControlCancelButton()
+        {
+            Telerik.Web.UI.RadButton cancelButton = new Telerik.Web.UI.RadButton();
+            CancelButton = cancelButton;
+
+            cancelButton.ApplyStyleSheetSkin(this);
+            cancelButton.ID = "CancelButton";
+            cancelButton.Text = "Cancel";
+            cancelButton.CausesValidation = false;
+
+            return cancelButton;
         }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control508() {
-            Telerik.Web.UI.RadComboBoxItem @__ctrl;
-            @__ctrl = new Telerik.Web.UI.RadComboBoxItem();
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.Text = "OATH – HOTP";
-            @__ctrl.Value = "2";
-            this.__PageInspector_SetTraceData(@__ctrl, null, 75130, 56, false);
-            return @__ctrl;
+
+        private LiteralControl __BuildControl__control572()
+        {
+            return new LiteralControl("\r\n            </div>\r\n            ");
         }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void __BuildControl__control505(Telerik.Web.UI.RadComboBoxItemCollection __ctrl) {
-            Telerik.Web.UI.RadComboBoxItem @__ctrl1;
-            @__ctrl1 = this.__BuildControl__control506();
-            @__ctrl.Add(@__ctrl1);
-            Telerik.Web.UI.RadComboBoxItem @__ctrl3;
-            @__ctrl3 = this.__BuildControl__control507();
-            @__ctrl.Add(@__ctrl3);
-            Telerik.Web.UI.RadComboBoxItem @__ctrl5;
-            @__ctrl5 = this.__BuildControl__control508();
-            @__ctrl.Add(@__ctrl5);
+
+        private RequiredFieldValidator __BuildControlRequiredFieldValidator1()
+        {
+            RequiredFieldValidator validator = new RequiredFieldValidator();
+            RequiredFieldValidator1 = validator;
+
+            validator.ApplyStyleSheetSkin(this);
+            validator.ID = "RequiredFieldValidator1";
+            validator.ControlToValidate = "EmailAddress";
+            validator.Display = ValidatorDisplay.None;
+            validator.ErrorMessage = "Please specify the user's Email Address.";
+
+            return validator;
         }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private Telerik.Web.UI.RadComboBox __BuildControlYubiType() {
-            Telerik.Web.UI.RadComboBox @__ctrl;
-            @__ctrl = new Telerik.Web.UI.RadComboBox();
-            this.YubiType = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "YubiType";
-            global::System.Web.UI.WebControls.Unit @__unitWidth12 = new global::System.Web.UI.WebControls.Unit(155, global::System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.Width = @__unitWidth12;
-            @__ctrl.Skin = "Metro";
-            // Here the open list matches the box at 155px, because these item texts are short.
-            global::System.Web.UI.WebControls.Unit @__unitWidth13 = new global::System.Web.UI.WebControls.Unit(155, global::System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.DropDownWidth = @__unitWidth13;
-            // As with OTPType, switching the method does not run validators. The selection posts
-            // back at once, so server code can respond to the new method.
-            @__ctrl.CausesValidation = false;
-            @__ctrl.AutoPostBack = true;
-            this.__BuildControl__control505(@__ctrl.Items);
-            this.__PageInspector_SetTraceData(@__ctrl, null, 74606, 710, false);
-            return @__ctrl;
+
+        private LiteralControl __BuildControl__control573()
+        {
+            return new LiteralControl("\r\n            ");
         }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private System.Web.UI.LiteralControl __BuildControl__control509() {
-            System.Web.UI.LiteralControl @__ctrl;
-            // Closes the YubiKey type row and opens the YubiKey Time Step cell.
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n" +
-                    "                                            </td>\r\n" +
-                    "                                        </tr>\r\n" +
-                    "                                        <tr>\r\n" +
-                    "                                            <td style=\"vertical-align: top; height: 20px;\"><strong>Time Step:</strong></td>\r\n" +
-                    "                                            <td style=\"vertical-align: top; height: 20px; width: 3px;\"></td>\r\n" +
-                    "                                            <td style=\"vertical-align: top; height: 20px;\">\r\n" +
-                    "                                                    ");
-            this.__PageInspector_SetTraceData(@__ctrl, null, 75316, 526, true);
-            return @__ctrl;
+
+        private RegularExpressionValidator __BuildControlRegularExpressionValidator3()
+        {
+            RegularExpressionValidator validator = new RegularExpressionValidator();
+            RegularExpressionValidator3 = validator;
+
+            validator.ApplyStyleSheetSkin(this);
+            validator.ID = "RegularExpressionValidator3";
+            validator.ControlToValidate = "TOTPTimeStep";
+            validator.Display = ValidatorDisplay.None;
+            validator.ErrorMessage = "The Time Step must be a whole number.";
+            validator.ValidationExpression = "\\d+";
+
+            return validator;
         }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private System.Web.UI.WebControls.TextBox __BuildControlYubiTOTPTimeStep() {
-            System.Web.UI.WebControls.TextBox @__ctrl;
-            @__ctrl = new System.Web.UI.WebControls.TextBox();
-            this.YubiTOTPTimeStep = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "YubiTOTPTimeStep";
-            global::System.Web.UI.WebControls.Unit @__unitWidth10 = new global::System.Web.UI.WebControls.Unit(151, global::System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.Width = @__unitWidth10;
-            @__ctrl.MaxLength = 100;
-            @__ctrl.Text = "";
-            this.__PageInspector_SetTraceData(@__ctrl, null, 75842, 102, false);
-            return @__ctrl;
+
+        private LiteralControl __BuildControl__control574()
+        {
+            return new LiteralControl("\r\n            ");
         }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private System.Web.UI.LiteralControl __BuildControl__control510() {
-            System.Web.UI.LiteralControl @__ctrl;
-            // Closes the YubiKey Time Step row and opens its Clock Drift cell.
-            @__ctrl = new System.Web.UI.LiteralControl(" Generally 30 or 60 seconds\r\n" +
-                    "                                            </td>\r\n" +
-                    "                                        </tr>\r\n" +
-                    "                                        <tr>\r\n" +
-                    "                                            <td style=\"vertical-align: top; height: 20px;\"><strong>Token Clock Drift:</strong></td>\r\n" +
-                    "                                            <td style=\"vertical-align: top; height: 20px; width: 3px;\"></td>\r\n" +
-                    "                                            <td style=\"vertical-align: top; height: 20px;\">\r\n" +
-                    "                                                    ");
-            this.__PageInspector_SetTraceData(@__ctrl, null, 75944, 561, true);
-            return @__ctrl;
+
+        private RegularExpressionValidator __BuildControlRegularExpressionValidator4()
+        {
+            RegularExpressionValidator validator = new RegularExpressionValidator();
+            RegularExpressionValidator4 = validator;
+
+            validator.ApplyStyleSheetSkin(this);
+            validator.ID = "RegularExpressionValidator4";
+            validator.ControlToValidate = "TOTPClockDrift";
+            validator.Display = ValidatorDisplay.None;
+            validator.ErrorMessage = "The Token Clock Drift must be a whole number.";
+            // A token's clock may drift either way.
+            validator.ValidationExpression = "-?\\d+";
+
+            return validator;
         }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private System.Web.UI.WebControls.TextBox __BuildControlYubiTOTPClockDrift() {
-            System.Web.UI.WebControls.TextBox @__ctrl;
-            @__ctrl = new System.Web.UI.WebControls.TextBox();
-            this.YubiTOTPClockDrift = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "YubiTOTPClockDrift";
-            global::System.Web.UI.WebControls.Unit @__unitWidth10 = new global::System.Web.UI.WebControls.Unit(151, global::System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.Width = @__unitWidth10;
-            @__ctrl.MaxLength = 100;
-            @__ctrl.Text = "";
-            this.__PageInspector_SetTraceData(@__ctrl, null, 76505, 104, false);
-            return @__ctrl;
+
+        private LiteralControl __BuildControl__control575()
+        {
+            return new LiteralControl("\r\n            ");
         }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private System.Web.UI.LiteralControl __BuildControl__control511() {
-            System.Web.UI.LiteralControl @__ctrl;
-            // Closes the drift row and opens the YubiKey Counter cell.
-            @__ctrl = new System.Web.UI.LiteralControl(" How many seconds your token has drifted over time\r\n" +
-                    "                                            </td>\r\n" +
-                    "                                        </tr>\r\n" +
-                    "                                        <tr>\r\n" +
-                    "                                            <td style=\"vertical-align: top; height: 20px;\"><strong>Counter:</strong></td>\r\n" +
-                    "                                            <td style=\"vertical-align: top; height: 20px; width: 3px;\"></td>\r\n" +
-                    "                                            <td style=\"vertical-align: top; height: 20px;\">\r\n" +
-                    "                                                    ");
-            this.__PageInspector_SetTraceData(@__ctrl, null, 76609, 574, true);
-            return @__ctrl;
+
+        private RegularExpressionValidator __BuildControlRegularExpressionValidator5()
+        {
+            RegularExpressionValidator validator = new RegularExpressionValidator();
+            RegularExpressionValidator5 = validator;
+
+            validator.ApplyStyleSheetSkin(this);
+            validator.ID = "RegularExpressionValidator5";
+            validator.ControlToValidate = "HOTPUserCounter";
+            validator.Display = ValidatorDisplay.None;
+            validator.ErrorMessage = "The Counter must be a whole number.";
+            validator.ValidationExpression = "\\d+";
+
+            return validator;
         }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private System.Web.UI.WebControls.TextBox __BuildControlYubiHOTPUserCounter() {
-            System.Web.UI.WebControls.TextBox @__ctrl;
-            @__ctrl = new System.Web.UI.WebControls.TextBox();
-            this.YubiHOTPUserCounter = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "YubiHOTPUserCounter";
-            global::System.Web.UI.WebControls.Unit @__unitWidth10 = new global::System.Web.UI.WebControls.Unit(151, global::System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.Width = @__unitWidth10;
-            @__ctrl.MaxLength = 100;
-            @__ctrl.Text = "";
-            this.__PageInspector_SetTraceData(@__ctrl, null, 77183, 105, false);
-            return @__ctrl;
+
+        private LiteralControl __BuildControl__control576()
+        {
+            return new LiteralControl("\r\n            ");
+        }
+
+        private RegularExpressionValidator __BuildControlRegularExpressionValidator6()
+        {
+            RegularExpressionValidator validator = new RegularExpressionValidator();
+            RegularExpressionValidator6 = validator;
+
+            validator.ApplyStyleSheetSkin(this);
+            validator.ID = "RegularExpressionValidator6";
+            validator.ControlToValidate = "HOTPOTPDigits";
+            validator.Display = ValidatorDisplay.None;
+            validator.ErrorMessage = "The HOTP Digits must be a whole number.";
+            validator.ValidationExpression = "\\d+";
+
+            return validator;
+        }
+
+        private LiteralControl __BuildControl__control577()
+        {
+            return new LiteralControl("\r\n            ");
+        }
+
+        private RequiredFieldValidator __BuildControlRequiredFieldValidator3()
+        {
+            RequiredFieldValidator validator = new RequiredFieldValidator();
+            RequiredFieldValidator3 = validator;
+
+            validator.ApplyStyleSheetSkin(this);
+            validator.ID = "RequiredFieldValidator3";
+            validator.ControlToValidate = "TOTPTimeStep";
+            validator.Display = ValidatorDisplay.None;
+            validator.ErrorMessage = "Please specify the Time Step.";
+
+            return validator;
+        }
+
+        private LiteralControl __BuildControl__control578()
+        {
+            return new LiteralControl("\r\n            ");
+        }
+
+        private RequiredFieldValidator __BuildControlRequiredFieldValidator4()
+        {
+            RequiredFieldValidator validator = new RequiredFieldValidator();
+            RequiredFieldValidator4 = validator;
+
+            validator.ApplyStyleSheetSkin(this);
+            validator.ID = "RequiredFieldValidator4";
+            validator.ControlToValidate = "TOTPClockDrift";
+            validator.Display = ValidatorDisplay.None;
+            validator.ErrorMessage = "Please specify the Token Clock Drift.";
+
+            return validator;
+        }
+
+        private LiteralControl __BuildControl__control579()
+        {
+            return new LiteralControl("\r\n            ");
+        }
+
+        private RequiredFieldValidator __BuildControlRequiredFieldValidator5()
+        {
+            RequiredFieldValidator validator = new RequiredFieldValidator();
+            RequiredFieldValidator5 = validator;
+
+            validator.ApplyStyleSheetSkin(this);
+            validator.ID = "RequiredFieldValidator5";
+            validator.ControlToValidate = "HOTPUserCounter";
+            validator.Display = ValidatorDisplay.None;
+            validator.ErrorMessage = "Please specify the Counter.";
+
+            return validator;
+        }
+
+        private LiteralControl __BuildControl__control580()
+        {
+            return new LiteralControl("\r\n            ");
+        }
+
+        private RequiredFieldValidator __BuildControlRequiredFieldValidator6()
+        {
+            RequiredFieldValidator validator = new RequiredFieldValidator();
+            RequiredFieldValidator6 = validator;
+
+            validator.ApplyStyleSheetSkin(this);
+            validator.ID = "RequiredFieldValidator6";
+            validator.ControlToValidate = "HOTPOTPDigits";
+            validator.Display = ValidatorDisplay.None;
+            validator.ErrorMessage = "Please specify the HOTP Digits.";
+
+            return validator;
+        }
+
+        private LiteralControl __BuildControl__control581()
+        {
+            return new LiteralControl("\r\n            ");
+        }
+
+        private RegularExpressionValidator __BuildControlRegularExpressionValidator9()
+        {
+            RegularExpressionValidator validator = new RegularExpressionValidator();
+            RegularExpressionValidator9 = validator;
+
+            validator.ApplyStyleSheetSkin(this);
+            validator.ID = "RegularExpressionValidator9";
+            validator.ControlToValidate = "YubiTOTPTimeStep";
+            validator.Display = ValidatorDisplay.None;
+            validator.ErrorMessage = "The YubiKey Time Step must be a whole number.";
+            validator.ValidationExpression = "\\d+";
+
+            return validator;
+        }
+
+        private LiteralControl __BuildControl__control582()
+        {
+            return new LiteralControl("\r\n            ");
+        }
+
+        private RegularExpressionValidator __BuildControlRegularExpressionValidator10()
+        {
+            RegularExpressionValidator validator = new RegularExpressionValidator();
+            RegularExpressionValidator10 = validator;
+
+            validator.ApplyStyleSheetSkin(this);
+            validator.ID = "RegularExpressionValidator10";
+            validator.ControlToValidate = "YubiTOTPClockDrift";
+            validator.Display = ValidatorDisplay.None;
+            validator.ErrorMessage = "The YubiKey Token Clock Drift must be a whole number.";
+            validator.ValidationExpression = "-?\\d+";
+
+            return validator;
+        }
+
+        private LiteralControl __BuildControl__control583()
+        {
+            return new LiteralControl("\r\n            ");
+        }
+
+        private RegularExpressionValidator __BuildControlRegularExpressionValidator11()
+        {
+            RegularExpressionValidator validator = new RegularExpressionValidator();
+            RegularExpressionValidator11 = validator;
+
+            validator.ApplyStyleSheetSkin(this);
+            validator.ID = "RegularExpressionValidator11";
+            validator.ControlToValidate = "YubiHOTPUserCounter";
+            validator.Display = ValidatorDisplay.None;
+            validator.ErrorMessage = "The YubiKey Counter must be a whole number.";
+            validator.ValidationExpression = "\\d+";
+
+            return validator;
+        }
+
+        private LiteralControl __BuildControl__control584()
+        {
+            return new LiteralControl("\r\n            ");
+        }
+
+        private RegularExpressionValidator __BuildControlRegularExpressionValidator12()
+        {
+            RegularExpressionValidator validator = new RegularExpressionValidator();
+            RegularExpressionValidator12 = validator;
+
+            validator.ApplyStyleSheetSkin(this);
+            validator.ID = "RegularExpressionValidator12";
+            validator.ControlToValidate = "YubiHOTPOTPDigits";
+            validator.Display = ValidatorDisplay.None;
+            validator.ErrorMessage = "The YubiKey HOTP Digits must be a whole number.";
+            validator.ValidationExpression = "\\d+";
+
+            return validator;
+        }
+
+        private LiteralControl __BuildControl__control585()
+        {
+            return new LiteralControl("\r\n            ");
+        }
+
+        private RequiredFieldValidator __BuildControlRequiredFieldValidator2()
+        {
+            RequiredFieldValidator validator = new RequiredFieldValidator();
+            RequiredFieldValidator2 = validator;
+
+            validator.ApplyStyleSheetSkin(this);
+            validator.ID = "RequiredFieldValidator2";
+            validator.ControlToValidate = "YubiTOTPTimeStep";
+            validator.Display = ValidatorDisplay.None;
+            validator.ErrorMessage = "Please specify the YubiKey Time Step.";
+
+            return validator;
+        }
+
+        private LiteralControl __BuildControl__control586()
+        {
+            return new LiteralControl("\r\n            ");
+        }
+
+        private RequiredFieldValidator __BuildControlRequiredFieldValidator7()
+        {
+            RequiredFieldValidator validator = new RequiredFieldValidator();
+            RequiredFieldValidator7 = validator;
+
+            validator.ApplyStyleSheetSkin(this);
+            validator.ID = "RequiredFieldValidator7";
+            validator.ControlToValidate = "YubiTOTPClockDrift";
+            validator.Display = ValidatorDisplay.None;
+            validator.ErrorMessage = "Please specify the YubiKey Token Clock Drift.";
+
+            return validator;
+        }
+
+        private LiteralControl __BuildControl__control587()
+        {
+            return new LiteralControl("\r\n            ");
+        }
+
+        private RequiredFieldValidator __BuildControlRequiredFieldValidator8()
+        {
+            RequiredFieldValidator validator = new RequiredFieldValidator();
+            RequiredFieldValidator8 = validator;
+
+            validator.ApplyStyleSheetSkin(this);
+            validator.ID = "RequiredFieldValidator8";
+            validator.ControlToValidate = "YubiHOTPUserCounter";
+            validator.Display = ValidatorDisplay.None;
+            validator.ErrorMessage = "Please specify the YubiKey Counter.";
+
+            return validator;
+        }
+
+        private LiteralControl __BuildControl__control588()
+        {
+            return new LiteralControl("\r\n            ");
+        }
+
+        private RequiredFieldValidator __BuildControlRequiredFieldValidator9()
+        {
+            RequiredFieldValidator validator = new RequiredFieldValidator();
+            RequiredFieldValidator9 = validator;
+
+            validator.ApplyStyleSheetSkin(this);
+            validator.ID = "RequiredFieldValidator9";
+            validator.ControlToValidate = "YubiHOTPOTPDigits";
+            validator.Display = ValidatorDisplay.None;
+            validator.ErrorMessage = "Please specify the YubiKey HOTP Digits.";
+
+            return validator;
+        }
+
+        private LiteralControl __BuildControl__control589()
+        {
+            return new LiteralControl("\r\n            ");
+        }
+
+        /// <summary>
+        /// Lists the message of every validator that fails, since each of them displays none.
+        /// </summary>
+        private ValidationSummary __BuildControlValidationSummary1()
+        {
+            ValidationSummary summary = new ValidationSummary();
+            ValidationSummary1 = summary;
+
+            summary.ApplyStyleSheetSkin(this);
+            summary.ID = "ValidationSummary1";
+            summary.HeaderText = "Please correct the following:";
+
+            return summary;
+        }
+
+        private LiteralControl __BuildControl__control590()
+        {
+            return new LiteralControl("\r\n        ");
+        }
+
+        /// <summary>
+        /// Opens the div and the table that __BuildControl__control101 closes.
+        /// </summary>
+        private LiteralControl __BuildControl__control81()
+        {
+            return new LiteralControl("\r\n                    <div style=\"padding: 15px;\">\r\n\r\n                    <table>\r\n                        <tr>\r\n                            <td style=\"height: 25px; width: 140px;\">");
+        }
+
+        private Label __BuildControlLabel5()
+        {
+            Label label = new Label();
+            Label5 = label;
+
+            label.ApplyStyleSheetSkin(this);
+            label.ID = "Label5";
+            label.Text = "User ID";
+
+            return label;
+        }
+
+        private LiteralControl __BuildControl__control82()
+        {
+            return new LiteralControl("\r\n                            </td>\r\n                            <td style=\"height: 25px;\">");
+        }
+
+        private Label __BuildControlUserID()
+        {
+            Label userID = new Label();
+            UserID = userID;
+
+            userID.ApplyStyleSheetSkin(this);
+            userID.ID = "UserID";
+            userID.Text = "";
+
+            return userID;
+        }
+
+        private LiteralControl __BuildControl__control83()
+        {
+            return new LiteralControl("\r\n                            </td>\r\n                        </tr>\r\n                        <tr>\r\n                            <td style=\"height: 25px; width: 140px;\">");
+        }
+
+        private Label __BuildControlLabel15()
+        {
+            Label label = new Label();
+            Label15 = label;
+
+            label.ApplyStyleSheetSkin(this);
+            label.ID = "Label15";
+            label.Text = "Site Location";
+
+            return label;
+        }
+
+        private LiteralControl __BuildControl__control84()
+        {
+            return new LiteralControl("\r\n                            </td>\r\n                            <td style=\"height: 25px;\">");
+        }
+
+        private Telerik.Web.UI.RadComboBox __BuildControlSites()
+        {
+            Telerik.Web.UI.RadComboBox sites = new Telerik.Web.UI.RadComboBox();
+            Sites = sites;
+
+            sites.ApplyStyleSheetSkin(this);
+            sites.ID = "Sites";
+            sites.Width = new Unit(284d, UnitType.Pixel);
+            sites.Skin = "Metro";
+            sites.Items.Add(new Telerik.Web.UI.RadComboBoxItem { Text = "Internal", Value = "Internal" });
+            sites.Items.Add(new Telerik.Web.UI.RadComboBoxItem { Text = "Branch Office", Value = "Branch Office" });
+
+            return sites;
+        }
+
+        private LiteralControl __BuildControl__control85()
+        {
+            return new LiteralControl("\r\n                            </td>\r\n                        </tr>\r\n                        <tr>\r\n                            <td style=\"height: 25px; width: 140px;\">");
+        }
+
+        private Label __BuildControlLabel1()
+        {
+            Label label = new Label();
+            Label1 = label;
+
+            label.ApplyStyleSheetSkin(this);
+            label.ID = "Label1";
+            label.Text = "First Name";
+
+            return label;
+        }
+
+        private LiteralControl __BuildControl__control86()
+        {
+            return new LiteralControl("\r\n                            </td>\r\n                            <td style=\"height: 25px;\">");
+        }
+
+        private TextBox __BuildControlFirstName()
+        {
+            TextBox firstName = new TextBox();
+            FirstName = firstName;
+
+            firstName.ApplyStyleSheetSkin(this);
+            firstName.ID = "FirstName";
+            firstName.Width = new Unit(280d, UnitType.Pixel);
+            firstName.MaxLength = 100;
+
+            return firstName;
+        }
+
+        private LiteralControl __BuildControl__control87()
+        {
+            return new LiteralControl("\r\n                            </td>\r\n                        </tr>\r\n                        <tr>\r\n                            <td style=\"height: 25px; width: 140px;\">");
+        }
+
+        private Label __BuildControlLabel3()
+        {
+            Label label = new Label();
+            Label3 = label;
+
+            label.ApplyStyleSheetSkin(this);
+            label.ID = "Label3";
+            label.Text = "Surname";
+
+            return label;
+        }
+
+        private LiteralControl __BuildControl__control88()
+        {
+            return new LiteralControl("\r\n                            </td>\r\n                            <td style=\"height: 25px;\">");
+        }
+
+        private TextBox __BuildControlSurname()
+        {
+            TextBox surname = new TextBox();
+            Surname = surname;
+
+            surname.ApplyStyleSheetSkin(this);
+            surname.ID = "Surname";
+            surname.Width = new Unit(280d, UnitType.Pixel);
+            surname.MaxLength = 100;
+
+            return surname;
+        }
+
+        private LiteralControl __BuildControl__control89()
+        {
+            return new LiteralControl("\r\n                            </td>\r\n                        </tr>\r\n                        <tr>\r\n                            <td style=\"height: 25px; width: 140px;\">");
+        }
+
+        private Label __BuildControlLabel4()
+        {
+            Label label = new Label();
+            Label4 = label;
+
+            label.ApplyStyleSheetSkin(this);
+            label.ID = "Label4";
+            label.Text = "Email Address";
+
+            return label;
+        }
+
+        private LiteralControl __BuildControl__control90()
+        {
+            return new LiteralControl("\r\n                            </td>\r\n                            <td style=\"height: 25px;\">");
+        }
+
+        private TextBox __BuildControlEmailAddress()
+        {
+            TextBox emailAddress = new TextBox();
+            EmailAddress = emailAddress;
+
+            emailAddress.ApplyStyleSheetSkin(this);
+            emailAddress.ID = "EmailAddress";
+            emailAddress.Width = new Unit(280d, UnitType.Pixel);
+            emailAddress.MaxLength = 100;
+
+            return emailAddress;
+        }
+
+        /// <summary>
+        /// Ends the email row, so that UserPrincipalNameFields adds a whole row of its own.
+        /// </summary>
+        private LiteralControl __BuildControl__control91()
+        {
+            return new LiteralControl("\r\n                            </td>\r\n                        </tr>\r\n                        ");
+        }
+
+        /// <summary>
+        /// A server-side row, so the page can reach the User Principal Name row as one unit. A
+        /// row takes only cells as children.
+        /// </summary>
+        private HtmlTableRow __BuildControlUserPrincipalNameFields()
+        {
+            HtmlTableRow row = new HtmlTableRow();
+            UserPrincipalNameFields = row;
+
+            row.ID = "UserPrincipalNameFields";
+            HtmlTableCell labelCell = new HtmlTableCell();
+            labelCell.Attributes["style"] = "height: 25px; width: 140px;";
+            ((IParserAccessor)labelCell).AddParsedSubObject(new LiteralControl("User Principal Name"));
+            HtmlTableCell valueCell = new HtmlTableCell();
+            valueCell.Attributes["style"] = "height: 25px;";
+            ((IParserAccessor)valueCell).AddParsedSubObject(__BuildControlUserPrincipalName());
+
+            IParserAccessor parser = row;
+            parser.AddParsedSubObject(labelCell);
+            parser.AddParsedSubObject(valueCell);
+
+            return row;
+        }
+
+        private TextBox __BuildControlUserPrincipalName()
+        {
+            TextBox principalName = new TextBox();
+            UserPrincipalName = principalName;
+
+            principalName.ApplyStyleSheetSkin(this);
+            principalName.ID = "UserPrincipalName";
+            principalName.Width = new Unit(280d, UnitType.Pixel);
+            principalName.MaxLength = 100;
+
+            return principalName;
+        }
+
+        private LiteralControl __BuildControl__control97()
+        {
+            return new LiteralControl("\r\n                        <tr>\r\n                            <td style=\"height: 25px; width: 140px;\">");
+        }
+
+        private Label __BuildControlLabel20()
+        {
+            Label label = new Label();
+            Label20 = label;
+
+            label.ApplyStyleSheetSkin(this);
+            label.ID = "Label20";
+            label.Text = "Department";
+
+            return label;
+        }
+
+        private LiteralControl __BuildControl__control98()
+        {
+            return new LiteralControl("\r\n                            </td>\r\n                            <td style=\"height: 25px;\">");
+        }
+
+        private TextBox __BuildControlDepartment()
+        {
+            TextBox department = new TextBox();
+            Department = department;
+
+            department.ApplyStyleSheetSkin(this);
+            department.ID = "Department";
+            department.Width = new Unit(280d, UnitType.Pixel);
+            department.MaxLength = 100;
+
+            return department;
+        }
+
+        private LiteralControl __BuildControl__control99()
+        {
+            return new LiteralControl("\r\n                            </td>\r\n                        </tr>\r\n                        <tr>\r\n                            <td style=\"height: 25px; width: 140px;\">");
+        }
+
+        private Label __BuildControlLabel21()
+        {
+            Label label = new Label();
+            Label21 = label;
+
+            label.ApplyStyleSheetSkin(this);
+            label.ID = "Label21";
+            label.Text = "Office";
+
+            return label;
+        }
+
+        private LiteralControl __BuildControl__control100()
+        {
+            return new LiteralControl("\r\n                            </td>\r\n                            <td style=\"height: 25px;\">");
+        }
+
+        private TextBox __BuildControlOffice()
+        {
+            TextBox office = new TextBox();
+            Office = office;
+
+            office.ApplyStyleSheetSkin(this);
+            office.ID = "Office";
+            office.Width = new Unit(280d, UnitType.Pixel);
+            office.MaxLength = 100;
+
+            return office;
+        }
+
+        /// <summary>
+        /// Closes the table that __BuildControl__control81 opened; its div stays open until
+        /// __BuildControl__control118.
+        /// </summary>
+        private LiteralControl __BuildControl__control101()
+        {
+            return new LiteralControl("\r\n                            </td>\r\n                        </tr>\r\n                    </table>\r\n                    ");
+        }
+
+        private LiteralControl __BuildControl__control102()
+        {
+            return new LiteralControl("\r\n                    <table>\r\n                        <tr>\r\n                            <td style=\"height: 25px; width: 140px;\">");
+        }
+
+        private Label __BuildControlLabel7()
+        {
+            Label label = new Label();
+            Label7 = label;
+
+            label.ApplyStyleSheetSkin(this);
+            label.ID = "Label7";
+            label.Text = "Password";
+
+            return label;
+        }
+
+        private LiteralControl __BuildControl__control103()
+        {
+            return new LiteralControl("\r\n                            </td>\r\n                            <td style=\"height: 25px;\">");
+        }
+
+        /// <summary>
+        /// In Password mode the box never renders its value, so it comes back blank unless a new
+        /// password is typed.
+        /// </summary>
+        private TextBox __BuildControlPassword()
+        {
+            TextBox password = new TextBox();
+            Password = password;
+
+            password.ApplyStyleSheetSkin(this);
+            password.ID = "Password";
+            password.Width = new Unit(280d, UnitType.Pixel);
+            password.MaxLength = 100;
+            password.TextMode = TextBoxMode.Password;
+
+            return password;
+        }
+
+        private LiteralControl __BuildControl__control104()
+        {
+            return new LiteralControl("\r\n                            </td>\r\n                        </tr>\r\n                        <tr>\r\n                            <td style=\"height: 25px; width: 140px;\">");
+        }
+
+        private Label __BuildControlLabel17()
+        {
+            Label label = new Label();
+            Label17 = label;
+
+            label.ApplyStyleSheetSkin(this);
+            label.ID = "Label17";
+            label.Text = "Reset Password at First Logon";
+
+            return label;
+        }
+
+        private LiteralControl __BuildControl__control105()
+        {
+            return new LiteralControl("\r\n                            </td>\r\n                            <td style=\"height: 25px;\">");
+        }
+
+        private RadioButtonList __BuildControlResetPasswordFirstLogon()
+        {
+            RadioButtonList resetPassword = new RadioButtonList();
+            ResetPasswordFirstLogon = resetPassword;
+
+            resetPassword.ApplyStyleSheetSkin(this);
+            resetPassword.ID = "ResetPasswordFirstLogon";
+            resetPassword.RepeatDirection = RepeatDirection.Horizontal;
+            resetPassword.Items.Add(new ListItem("Yes", "True"));
+            resetPassword.Items.Add(new ListItem("No", "False"));
+
+            return resetPassword;
+        }
+
+        private LiteralControl __BuildControl__control109()
+        {
+            return new LiteralControl("\r\n                            </td>\r\n                        </tr>\r\n                    </table>\r\n                    ");
+        }
+
+        /// <summary>
+        /// Builds the Miscellaneous tab. __BuildControl__control120 opens a div and
+        /// __BuildControl__control131 a strong tag; the last literal closes both.
+        /// </summary>
+        private Telerik.Web.UI.RadPageView __BuildControlMiscellaneousPage()
+        {
+            Telerik.Web.UI.RadPageView pageView = new Telerik.Web.UI.RadPageView();
+            MiscellaneousPage = pageView;
+
+            pageView.ApplyStyleSheetSkin(this);
+            pageView.ID = "MiscellaneousPage";
+
+            IParserAccessor parser = pageView;
+            parser.AddParsedSubObject(__BuildControl__control119());
+            parser.AddParsedSubObject(__BuildControl__control120());
+            parser.AddParsedSubObject(__BuildControlPasswordVisibilityAlert());
+            parser.AddParsedSubObject(__BuildControl__control121());
+            parser.AddParsedSubObject(__BuildControlPasswordVisibilityRadio());
+            parser.AddParsedSubObject(__BuildControl__control125());
+            parser.AddParsedSubObject(__BuildControlLabel11());
+            parser.AddParsedSubObject(__BuildControl__control126());
+            parser.AddParsedSubObject(__BuildControlAutoGeneratePasswordAlert());
+            parser.AddParsedSubObject(__BuildControl__control127());
+            parser.AddParsedSubObject(__BuildControlAutoGeneratePasswordsRadio());
+            parser.AddParsedSubObject(__BuildControl__control131());
+            parser.AddParsedSubObject(__BuildControl__control132());
+
+            return pageView;
+        }
+
+        private LiteralControl __BuildControl__control132()
+        {
+            return new LiteralControl("</strong>\r\n\r\n                    </div>\r\n                ");
+        }
+
+        /// <summary>
+        /// Opens the div that __BuildControl__control547 closes.
+        /// </summary>
+        private LiteralControl __BuildControl__control453()
+        {
+            return new LiteralControl("\r\n                    <div style=\"padding: 15px;\">\r\n\r\n                    Please select the authentication option the user must use, and complete its settings below.\r\n                    <br /><br />\r\n\r\n                    <strong>Authentication Option:</strong>&nbsp;");
+        }
+
+        private Image __BuildControlAuthenticationOptionAlert()
+        {
+            Image alert = new Image();
+            AuthenticationOptionAlert = alert;
+
+            alert.ApplyStyleSheetSkin(this);
+            alert.ID = "AuthenticationOptionAlert";
+            alert.ImageUrl = "~/images/red-info-16.png";
+            alert.ImageAlign = ImageAlign.AbsBottom;
+            alert.Visible = false;
+            alert.ToolTip = "Setting disabled - set by a Security Administrator.";
+
+            return alert;
+        }
+
+        private LiteralControl __BuildControl__control454()
+        {
+            return new LiteralControl("<br />\r\n                    ");
+        }
+
+        /// <summary>
+        /// One item a settings section of this tab, in the sections' order.
+        /// </summary>
+        private Telerik.Web.UI.RadComboBox __BuildControlAuthenticationOption()
+        {
+            Telerik.Web.UI.RadComboBox option = new Telerik.Web.UI.RadComboBox();
+            AuthenticationOption = option;
+
+            option.ApplyStyleSheetSkin(this);
+            option.ID = "AuthenticationOption";
+            option.Width = new Unit(284d, UnitType.Pixel);
+            option.Skin = "Metro";
+            option.Items.Add(new Telerik.Web.UI.RadComboBoxItem { Text = "ScramblePad", Value = "ScramblePad" });
+            option.Items.Add(new Telerik.Web.UI.RadComboBoxItem { Text = "One-Time Password", Value = "OneTimePassword" });
+            option.Items.Add(new Telerik.Web.UI.RadComboBoxItem { Text = "YubiKey", Value = "YubiKey" });
+            option.Items.Add(new Telerik.Web.UI.RadComboBoxItem { Text = "RADIUS", Value = "RADIUS" });
+            option.Items.Add(new Telerik.Web.UI.RadComboBoxItem { Text = "SecurID", Value = "SecurID" });
+            option.Items.Add(new Telerik.Web.UI.RadComboBoxItem { Text = "AuthAnvil", Value = "AuthAnvil" });
+            option.Items.Add(new Telerik.Web.UI.RadComboBoxItem { Text = "Duo Security", Value = "DuoSecurity" });
+            option.Items.Add(new Telerik.Web.UI.RadComboBoxItem { Text = "SafeNet", Value = "SafeNet" });
+            option.Items.Add(new Telerik.Web.UI.RadComboBoxItem { Text = "Email Temporary Pin Code", Value = "EmailTempPinCode" });
+            option.Items.Add(new Telerik.Web.UI.RadComboBoxItem { Text = "Google Authenticator", Value = "GoogleAuthenticator" });
+            option.Items.Add(new Telerik.Web.UI.RadComboBoxItem { Text = "Separate Password", Value = "SeparatePassword" });
+
+            return option;
+        }
+
+        private LiteralControl __BuildControl__control482()
+        {
+            return new LiteralControl("\r\n                    <br /><br />\r\n\r\n                    ");
+        }
+
+        private LiteralControl __BuildControl__control483()
+        {
+            return new LiteralControl("\r\n                        <fieldset style=\"width: 900px; height: 100%;\">\r\n                        <legend>ScramblePad</legend>\r\n                            <div style=\"padding: 10px;\">\r\n                                The user enters their PIN on a scrambled keypad; there is nothing to specify for it.\r\n                            </div>\r\n                        </fieldset>\r\n                        <br />\r\n                    ");
+        }
+
+        private HtmlGenericControl __BuildControlScramblePadSettings()
+        {
+            HtmlGenericControl settings = new HtmlGenericControl("div");
+            ScramblePadSettings = settings;
+
+            settings.ID = "ScramblePadSettings";
+            settings.Attributes["style"] = "display: block;";
+
+            IParserAccessor parser = settings;
+            parser.AddParsedSubObject(__BuildControl__control483());
+
+            return settings;
+        }
+
+        private LiteralControl __BuildControl__control489()
+        {
+            return new LiteralControl("\r\n\r\n                     ");
+        }
+
+        /// <summary>
+        /// Opens the One-Time Password fieldset, its div and table, and ends inside the cell of
+        /// OTPType; __BuildControl__control502 closes them.
+        /// </summary>
+        private LiteralControl __BuildControl__control490()
+        {
+            return new LiteralControl("\r\n                        <fieldset style=\"width: 900px; height: 100%;\">\r\n                        <legend>One-Time Password Settings</legend>\r\n                            <div style=\"padding: 10px;\">\r\n                                Select which type of One-Time Password the user's token generates, and specify its settings below.\r\n                                <br /><br />\r\n                                <table style=\"padding: 0px; border: 0px;\">\r\n                                    <tr>\r\n                                        <td style=\"vertical-align: top; height: 20px;\"><strong>Authentication Type:</strong></td>\r\n                                        <td style=\"vertical-align: top; height: 20px; width: 3px;\"></td>\r\n                                        <td style=\"vertical-align: top; height: 20px;\">\r\n                                                ");
+        }
+
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control492()
+        {
+            Telerik.Web.UI.RadComboBoxItem item = new Telerik.Web.UI.RadComboBoxItem();
+
+            item.ApplyStyleSheetSkin(this);
+            item.Text = "Time-Based";
+            item.Value = "0";
+
+            return item;
+        }
+
+        /// <summary>
+        /// Builds the Mobile Access tab; __BuildControl__control549 opens a div that the last
+        /// literal closes.
+        /// </summary>
+        private Telerik.Web.UI.RadPageView __BuildControlMobileAccessPage()
+        {
+            Telerik.Web.UI.RadPageView pageView = new Telerik.Web.UI.RadPageView();
+            MobileAccessPage = pageView;
+
+            pageView.ApplyStyleSheetSkin(this);
+            pageView.ID = "MobileAccessPage";
+
+            IParserAccessor parser = pageView;
+            parser.AddParsedSubObject(__BuildControl__control548());
+            parser.AddParsedSubObject(__BuildControl__control549());
+            parser.AddParsedSubObject(__BuildControlMobileAccessEnabledDIV());
+            parser.AddParsedSubObject(__BuildControl__control551());
+            parser.AddParsedSubObject(__BuildControl__control552());
+
+            return pageView;
+        }
+
+        private LiteralControl __BuildControl__control552()
+        {
+            return new LiteralControl("</div>\r\n            ");
         }
     }
 }
