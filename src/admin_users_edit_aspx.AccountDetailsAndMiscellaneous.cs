@@ -47,7 +47,7 @@ namespace ASP {
             // Children are added in the order they render. The literal fragments carry opening and
             // closing markup between the controls, so moving, adding or dropping one entry can
             // leave tags unbalanced.
-            @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser = @__ctrl;
             // A label comes before each input, with a literal between them. Keep every label next
             // to its field when reordering.
             @__parser.AddParsedSubObject(__ctrl1);
@@ -398,9 +398,9 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl49;
             __ctrl49 = this.__BuildControl__control118();
             System.Web.UI.IParserAccessor @__parser;
-            // The page view is cast to IParserAccessor so children go through the same path used
-            // for markup. The order of the calls below sets the render order.
-            @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            // Children are added through the page view's IParserAccessor, the path that markup
+            // takes. The order of the calls below sets the render order.
+            @__parser = @__ctrl;
             // Forty-nine children are added, alternating literal markup and controls. The count
             // and order must match the declarations above.
             @__parser.AddParsedSubObject(__ctrl1);

@@ -1,5 +1,3 @@
-using RadControlsNamespaceTelerik = Telerik.Web.UI;
-
 namespace ASP
 {
     using System.Web.UI.HtmlControls;
@@ -12,25 +10,25 @@ namespace ASP
 
  #pragma warning disable 169 
 [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-private RadControlsNamespaceTelerik.RadAjaxPanel __BuildControlMainPanel() {
+private Telerik.Web.UI.RadAjaxPanel __BuildControlMainPanel() {
 
-RadControlsNamespaceTelerik.RadAjaxPanel @__ctrl;
+Telerik.Web.UI.RadAjaxPanel @__ctrl;
 
-@__ctrl = new RadControlsNamespaceTelerik.RadAjaxPanel();
+@__ctrl = new Telerik.Web.UI.RadAjaxPanel();
 // The field is assigned before the styling and children below, so handlers can reach the panel
 // through MainPanel.
 MainPanel = @__ctrl;
 
-((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+@__ctrl.ApplyStyleSheetSkin(this);
 
-((System.Web.UI.Control)(@__ctrl)).ID = "MainPanel";
+@__ctrl.ID = "MainPanel";
 
-((System.Web.UI.WebControls.WebControl)(@__ctrl)).Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Percentage);
+@__ctrl.Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Percentage);
 
-((System.Web.UI.WebControls.WebControl)(@__ctrl)).Height = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Percentage);
+@__ctrl.Height = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Percentage);
 
-((System.Web.UI.WebControls.WebControl)(@__ctrl)).CssClass = "mainPanel";
-System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+@__ctrl.CssClass = "mainPanel";
+System.Web.UI.IParserAccessor @__parser = @__ctrl;
 
  // Children are added in markup order; literal controls between them carry the markup text, so
  // reordering changes the rendered page.
@@ -177,9 +175,9 @@ System.Web.UI.WebControls.TextBox @__ctrl;
 // same instance throughout.
 HiddenGoogleSecretKey = @__ctrl;
 
-((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+@__ctrl.ApplyStyleSheetSkin(this);
 
-((System.Web.UI.Control)(@__ctrl)).ID = "HiddenGoogleSecretKey";
+@__ctrl.ID = "HiddenGoogleSecretKey";
 
 ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "display: none;");
 
@@ -218,11 +216,11 @@ System.Web.UI.HtmlControls.HtmlForm @__ctrl;
 @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
 form1 = @__ctrl;
 
-((System.Web.UI.Control)(@__ctrl)).ID = "form1";
+@__ctrl.ID = "form1";
 
 // Enter in a field saves the form; else a browser clicks the first submit button, a Clear button.
 @__ctrl.DefaultButton = "SaveButton";
-System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+System.Web.UI.IParserAccessor @__parser = @__ctrl;
 
  @__parser.AddParsedSubObject(this.__BuildControl__control7());
 
@@ -283,7 +281,7 @@ private void __BuildControlTree(admin_users_edit_aspx @__ctrl) {
 // Culture is set up before any child control is created, so controls built below see the page
 // culture.
 this.InitializeCulture();
-System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+System.Web.UI.IParserAccessor @__parser = @__ctrl;
 
  @__parser.AddParsedSubObject(this.__BuildControl__control2());
 
@@ -305,11 +303,11 @@ base.FrameworkInitialize();
 
 // Literal markup text is read from the shared string resource, so this must run before the control
 // tree is built.
-this.SetStringResourcePointer(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(__stringResource), 0);
+this.SetStringResourcePointer(__stringResource, 0);
 // The whole control tree is created here, after the base initialization and before file
 // dependencies are registered.
 this.__BuildControlTree(this);
-this.AddWrappedFileDependencies(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(__fileDependencies));
+this.AddWrappedFileDependencies(__fileDependencies);
 // Request validation is disabled for this page, so posted values reach the controls without
 // ASP.NET's check for markup-like input; any field echoed back must be encoded by the code that
 // renders it.

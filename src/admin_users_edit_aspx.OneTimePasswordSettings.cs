@@ -315,7 +315,7 @@ namespace ASP {
             @__ctrl1 = this.__BuildControl__control490();
             // Children go in through the parser interface, which is how markup content is
             // attached. The result is the same child list that rendering walks in order.
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)((global::System.Web.UI.HtmlControls.HtmlGenericControl)(@__ctrl)));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(@__ctrl1);
             Telerik.Web.UI.RadComboBox @__ctrl10;
             @__ctrl10 = this.__BuildControlOTPType();

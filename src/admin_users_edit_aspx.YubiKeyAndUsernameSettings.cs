@@ -541,7 +541,7 @@ namespace ASP {
     // Adding through IParserAccessor puts each child into the Controls collection in call order.
     // Inserting, removing or swapping a call breaks the nesting of the table tags spread across
     // the literals.
-    System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+    System.Web.UI.IParserAccessor __parser = @__ctrl;
     __parser.AddParsedSubObject(__ctrl1);
     __parser.AddParsedSubObject(this.__BuildControlYubiType());
     __parser.AddParsedSubObject(this.__BuildControl__control509());
@@ -826,7 +826,7 @@ namespace ASP {
     
     #line default
     #line hidden
-    System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+    System.Web.UI.IParserAccessor __parser = @__ctrl;
     __parser.AddParsedSubObject(__ctrl1);
     // The field is added rather than __ctrl2. This works only because the builder above has
     // already stored the new box in the field.
@@ -1085,7 +1085,7 @@ namespace ASP {
     
     #line default
     #line hidden
-    System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+    System.Web.UI.IParserAccessor __parser = @__ctrl;
     __parser.AddParsedSubObject(__ctrl1);
     // Adds the same instance held in __ctrl2, through the field.
     __parser.AddParsedSubObject(this.SecurIDUserID);
@@ -1341,7 +1341,7 @@ namespace ASP {
     
     #line default
     #line hidden
-    System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+    System.Web.UI.IParserAccessor __parser = @__ctrl;
     __parser.AddParsedSubObject(__ctrl1);
     __parser.AddParsedSubObject(this.AuthAnvilUsername);
     __parser.AddParsedSubObject(__ctrl3);
@@ -1595,7 +1595,7 @@ namespace ASP {
     
     #line default
     #line hidden
-    System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+    System.Web.UI.IParserAccessor __parser = @__ctrl;
     __parser.AddParsedSubObject(__ctrl1);
     __parser.AddParsedSubObject(this.DuoUsername);
     __parser.AddParsedSubObject(__ctrl3);
@@ -1850,7 +1850,7 @@ namespace ASP {
     
     #line default
     #line hidden
-    System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+    System.Web.UI.IParserAccessor __parser = @__ctrl;
     __parser.AddParsedSubObject(__ctrl1);
     __parser.AddParsedSubObject(this.SafeNetUserName);
     __parser.AddParsedSubObject(__ctrl3);
