@@ -531,18 +531,11 @@ namespace ASP {
     this.YubiKeySettings.ID = "YubiKeySettings";
     ((System.Web.UI.IAttributeAccessor)(this.YubiKeySettings)).SetAttribute("style", "display: block;");
     
-    #line 642 "E:\projectroot\callara-wap-authbridge\Manage\edit.aspx"
-    // The first fragment is built into a local before the parser accessor is taken. The remaining
-    // children are built inline, in the same order they are added.
-    System.Web.UI.LiteralControl __ctrl1 = this.__BuildControl__control504();
-    
-    #line default
-    #line hidden
     // Adding through IParserAccessor puts each child into the Controls collection in call order.
     // Inserting, removing or swapping a call breaks the nesting of the table tags spread across
     // the literals.
     System.Web.UI.IParserAccessor __parser = @__ctrl;
-    __parser.AddParsedSubObject(__ctrl1);
+    __parser.AddParsedSubObject(this.__BuildControl__control504());
     __parser.AddParsedSubObject(this.__BuildControlYubiType());
     __parser.AddParsedSubObject(this.__BuildControl__control509());
     __parser.AddParsedSubObject(this.__BuildControlYubiTOTPTimeStep());
@@ -806,32 +799,10 @@ namespace ASP {
     this.RADIUSSettings.ID = "RADIUSSettings";
     ((System.Web.UI.IAttributeAccessor)(this.RADIUSSettings)).SetAttribute("style", "display: block;");
     
-    #line 818 "E:\projectroot\callara-wap-authbridge\Manage\edit.aspx"
-    System.Web.UI.LiteralControl __ctrl1 = this.__BuildControl__control518();
-    
-    #line default
-    #line hidden
-    
-    #line 827 "E:\projectroot\callara-wap-authbridge\Manage\edit.aspx"
-    // The text box must be built before it is added. Its builder is what assigns
-    // this.RADIUSUserName, so the field is null until this line runs. __ctrl2 and the field refer
-    // to the same instance.
-    System.Web.UI.WebControls.TextBox __ctrl2 = this.__BuildControlRADIUSUserName();
-    
-    #line default
-    #line hidden
-    
-    #line 845 "E:\projectroot\callara-wap-authbridge\Manage\edit.aspx"
-    System.Web.UI.LiteralControl __ctrl3 = this.__BuildControl__control519();
-    
-    #line default
-    #line hidden
     System.Web.UI.IParserAccessor __parser = @__ctrl;
-    __parser.AddParsedSubObject(__ctrl1);
-    // The field is added rather than __ctrl2. This works only because the builder above has
-    // already stored the new box in the field.
-    __parser.AddParsedSubObject(this.RADIUSUserName);
-    __parser.AddParsedSubObject(__ctrl3);
+    __parser.AddParsedSubObject(this.__BuildControl__control518());
+    __parser.AddParsedSubObject(this.__BuildControlRADIUSUserName());
+    __parser.AddParsedSubObject(this.__BuildControl__control519());
 
     
     #line 817 "E:\projectroot\callara-wap-authbridge\Manage\edit.aspx"
@@ -1066,30 +1037,10 @@ namespace ASP {
     this.SecurIDSettings.ID = "SecurIDSettings";
     ((System.Web.UI.IAttributeAccessor)(this.SecurIDSettings)).SetAttribute("style", "display: block;");
     
-    #line 879 "E:\projectroot\callara-wap-authbridge\Manage\edit.aspx"
-    System.Web.UI.LiteralControl __ctrl1 = this.__BuildControl__control521();
-    
-    #line default
-    #line hidden
-    
-    #line 888 "E:\projectroot\callara-wap-authbridge\Manage\edit.aspx"
-    // Building the box assigns this.SecurIDUserID. The add call below depends on that having
-    // happened.
-    System.Web.UI.WebControls.TextBox __ctrl2 = this.__BuildControlSecurIDUserID();
-    
-    #line default
-    #line hidden
-    
-    #line 906 "E:\projectroot\callara-wap-authbridge\Manage\edit.aspx"
-    System.Web.UI.LiteralControl __ctrl3 = this.__BuildControl__control522();
-    
-    #line default
-    #line hidden
     System.Web.UI.IParserAccessor __parser = @__ctrl;
-    __parser.AddParsedSubObject(__ctrl1);
-    // Adds the same instance held in __ctrl2, through the field.
-    __parser.AddParsedSubObject(this.SecurIDUserID);
-    __parser.AddParsedSubObject(__ctrl3);
+    __parser.AddParsedSubObject(this.__BuildControl__control521());
+    __parser.AddParsedSubObject(this.__BuildControlSecurIDUserID());
+    __parser.AddParsedSubObject(this.__BuildControl__control522());
 
     
     #line 878 "E:\projectroot\callara-wap-authbridge\Manage\edit.aspx"
@@ -1322,29 +1273,10 @@ namespace ASP {
     this.AuthAnvilSettings.ID = "AuthAnvilSettings";
     ((System.Web.UI.IAttributeAccessor)(this.AuthAnvilSettings)).SetAttribute("style", "display: block;");
     
-    #line 940 "E:\projectroot\callara-wap-authbridge\Manage\edit.aspx"
-    System.Web.UI.LiteralControl __ctrl1 = this.__BuildControl__control524();
-    
-    #line default
-    #line hidden
-    
-    #line 949 "E:\projectroot\callara-wap-authbridge\Manage\edit.aspx"
-    // This call assigns this.AuthAnvilUsername. The field is added below and would be null without
-    // it.
-    System.Web.UI.WebControls.TextBox __ctrl2 = this.__BuildControlAuthAnvilUsername();
-    
-    #line default
-    #line hidden
-    
-    #line 967 "E:\projectroot\callara-wap-authbridge\Manage\edit.aspx"
-    System.Web.UI.LiteralControl __ctrl3 = this.__BuildControl__control525();
-    
-    #line default
-    #line hidden
     System.Web.UI.IParserAccessor __parser = @__ctrl;
-    __parser.AddParsedSubObject(__ctrl1);
-    __parser.AddParsedSubObject(this.AuthAnvilUsername);
-    __parser.AddParsedSubObject(__ctrl3);
+    __parser.AddParsedSubObject(this.__BuildControl__control524());
+    __parser.AddParsedSubObject(this.__BuildControlAuthAnvilUsername());
+    __parser.AddParsedSubObject(this.__BuildControl__control525());
 
     
     #line 939 "E:\projectroot\callara-wap-authbridge\Manage\edit.aspx"
@@ -1577,28 +1509,10 @@ namespace ASP {
     this.DuoSecuritySettings.ID = "DuoSecuritySettings";
     ((System.Web.UI.IAttributeAccessor)(this.DuoSecuritySettings)).SetAttribute("style", "display: block;");
     
-    #line 1004 "E:\projectroot\callara-wap-authbridge\Manage\edit.aspx"
-    System.Web.UI.LiteralControl __ctrl1 = this.__BuildControl__control527();
-    
-    #line default
-    #line hidden
-    
-    #line 1013 "E:\projectroot\callara-wap-authbridge\Manage\edit.aspx"
-    // This call assigns this.DuoUsername, which the add call below depends on.
-    System.Web.UI.WebControls.TextBox __ctrl2 = this.__BuildControlDuoUsername();
-    
-    #line default
-    #line hidden
-    
-    #line 1031 "E:\projectroot\callara-wap-authbridge\Manage\edit.aspx"
-    System.Web.UI.LiteralControl __ctrl3 = this.__BuildControl__control528();
-    
-    #line default
-    #line hidden
     System.Web.UI.IParserAccessor __parser = @__ctrl;
-    __parser.AddParsedSubObject(__ctrl1);
-    __parser.AddParsedSubObject(this.DuoUsername);
-    __parser.AddParsedSubObject(__ctrl3);
+    __parser.AddParsedSubObject(this.__BuildControl__control527());
+    __parser.AddParsedSubObject(this.__BuildControlDuoUsername());
+    __parser.AddParsedSubObject(this.__BuildControl__control528());
 
     
     #line 1003 "E:\projectroot\callara-wap-authbridge\Manage\edit.aspx"
@@ -1832,28 +1746,10 @@ namespace ASP {
     this.SafeNetSettings.ID = "SafeNetSettings";
     ((System.Web.UI.IAttributeAccessor)(this.SafeNetSettings)).SetAttribute("style", "display: block;");
     
-    #line 1065 "E:\projectroot\callara-wap-authbridge\Manage\edit.aspx"
-    System.Web.UI.LiteralControl __ctrl1 = this.__BuildControl__control530();
-    
-    #line default
-    #line hidden
-    
-    #line 1074 "E:\projectroot\callara-wap-authbridge\Manage\edit.aspx"
-    // This call assigns this.SafeNetUserName before the add call below uses the field.
-    System.Web.UI.WebControls.TextBox __ctrl2 = this.__BuildControlSafeNetUserName();
-    
-    #line default
-    #line hidden
-    
-    #line 1092 "E:\projectroot\callara-wap-authbridge\Manage\edit.aspx"
-    System.Web.UI.LiteralControl __ctrl3 = this.__BuildControl__control531();
-    
-    #line default
-    #line hidden
     System.Web.UI.IParserAccessor __parser = @__ctrl;
-    __parser.AddParsedSubObject(__ctrl1);
-    __parser.AddParsedSubObject(this.SafeNetUserName);
-    __parser.AddParsedSubObject(__ctrl3);
+    __parser.AddParsedSubObject(this.__BuildControl__control530());
+    __parser.AddParsedSubObject(this.__BuildControlSafeNetUserName());
+    __parser.AddParsedSubObject(this.__BuildControl__control531());
 
     
     #line 1064 "E:\projectroot\callara-wap-authbridge\Manage\edit.aspx"
