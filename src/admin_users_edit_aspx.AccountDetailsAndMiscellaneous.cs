@@ -542,12 +542,8 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control122(System.Web.UI.WebControls.ListItemCollection @__ctrl) {
-            System.Web.UI.WebControls.ListItem __ctrl1;
-            __ctrl1 = this.__BuildControl__control123();
-            @__ctrl.Add(__ctrl1);
-            System.Web.UI.WebControls.ListItem __ctrl2;
-            __ctrl2 = this.__BuildControl__control124();
-            @__ctrl.Add(__ctrl2);
+            @__ctrl.Add(this.__BuildControl__control123());
+            @__ctrl.Add(this.__BuildControl__control124());
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -652,12 +648,8 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control128(System.Web.UI.WebControls.ListItemCollection @__ctrl) {
-            System.Web.UI.WebControls.ListItem __ctrl1;
-            __ctrl1 = this.__BuildControl__control129();
-            @__ctrl.Add(__ctrl1);
-            System.Web.UI.WebControls.ListItem __ctrl2;
-            __ctrl2 = this.__BuildControl__control130();
-            @__ctrl.Add(__ctrl2);
+            @__ctrl.Add(this.__BuildControl__control129());
+            @__ctrl.Add(this.__BuildControl__control130());
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

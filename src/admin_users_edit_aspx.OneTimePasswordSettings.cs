@@ -42,15 +42,9 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control491(Telerik.Web.UI.RadComboBoxItemCollection __ctrl) {
-            Telerik.Web.UI.RadComboBoxItem @__ctrl1;
-            @__ctrl1 = this.__BuildControl__control492();
-            @__ctrl.Add(@__ctrl1);
-            Telerik.Web.UI.RadComboBoxItem @__ctrl3;
-            @__ctrl3 = this.__BuildControl__control493();
-            @__ctrl.Add(@__ctrl3);
-            Telerik.Web.UI.RadComboBoxItem @__ctrl5;
-            @__ctrl5 = this.__BuildControl__control494();
-            @__ctrl.Add(@__ctrl5);
+            @__ctrl.Add(this.__BuildControl__control492());
+            @__ctrl.Add(this.__BuildControl__control493());
+            @__ctrl.Add(this.__BuildControl__control494());
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -64,13 +58,11 @@ namespace ASP {
             // DropDownWidth below are set after, so they override any value the theme supplies.
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "OTPType";
-            global::System.Web.UI.WebControls.Unit @__unitWidth12 = new global::System.Web.UI.WebControls.Unit(155, global::System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.Width = @__unitWidth12;
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(155, global::System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Skin = "Metro";
             // The open list is 220px wide, against 155px for the closed box. This lets a long item
             // text such as "Google Authenticator compatible" show in full when the list is open.
-            global::System.Web.UI.WebControls.Unit @__unitWidth13 = new global::System.Web.UI.WebControls.Unit(220, global::System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.DropDownWidth = @__unitWidth13;
+            @__ctrl.DropDownWidth = new global::System.Web.UI.WebControls.Unit(220, global::System.Web.UI.WebControls.UnitType.Pixel);
             // Changing the method should not fire the page's validators. Without this, a
             // half-filled form could block the postback that switching methods needs.
             @__ctrl.CausesValidation = false;
@@ -106,8 +98,7 @@ namespace ASP {
             this.TOTPTimeStep = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "TOTPTimeStep";
-            global::System.Web.UI.WebControls.Unit @__unitWidth10 = new global::System.Web.UI.WebControls.Unit(151, global::System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.Width = @__unitWidth10;
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(151, global::System.Web.UI.WebControls.UnitType.Pixel);
             // MaxLength only limits typing in the browser. A posted value can still be longer, so
             // server code has to check the length and range itself.
             @__ctrl.MaxLength = 100;
@@ -138,8 +129,7 @@ namespace ASP {
             this.TOTPClockDrift = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "TOTPClockDrift";
-            global::System.Web.UI.WebControls.Unit @__unitWidth10 = new global::System.Web.UI.WebControls.Unit(151, global::System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.Width = @__unitWidth10;
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(151, global::System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.MaxLength = 100;
             @__ctrl.Text = "";
             this.__PageInspector_SetTraceData(@__ctrl, null, 70308, 100, false);
@@ -168,8 +158,7 @@ namespace ASP {
             this.HOTPUserCounter = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "HOTPUserCounter";
-            global::System.Web.UI.WebControls.Unit @__unitWidth10 = new global::System.Web.UI.WebControls.Unit(151, global::System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.Width = @__unitWidth10;
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(151, global::System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.MaxLength = 100;
             @__ctrl.Text = "";
             this.__PageInspector_SetTraceData(@__ctrl, null, 70960, 101, false);
@@ -198,8 +187,7 @@ namespace ASP {
             this.HOTPOTPDigits = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "HOTPOTPDigits";
-            global::System.Web.UI.WebControls.Unit @__unitWidth10 = new global::System.Web.UI.WebControls.Unit(151, global::System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.Width = @__unitWidth10;
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(151, global::System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.MaxLength = 100;
             @__ctrl.Text = "";
             this.__PageInspector_SetTraceData(@__ctrl, null, 71610, 99, false);
@@ -309,74 +297,40 @@ namespace ASP {
             // The section starts visible. Any hide or show of these settings has to change this
             // style attribute, or the Visible property, on the server.
             @__ctrl.Attributes["style"] = "display: block;";
-            System.Web.UI.LiteralControl @__ctrl1;
-            // The first fragment comes from a builder not listed here. It has to open the table
-            // cell that the OTPType drop-down sits in.
-            @__ctrl1 = this.__BuildControl__control490();
             // Children go in through the parser interface, which is how markup content is
             // attached. The result is the same child list that rendering walks in order.
             System.Web.UI.IParserAccessor @__parser = @__ctrl;
-            @__parser.AddParsedSubObject(@__ctrl1);
-            Telerik.Web.UI.RadComboBox @__ctrl10;
-            @__ctrl10 = this.__BuildControlOTPType();
-            @__parser.AddParsedSubObject(@__ctrl10);
-            System.Web.UI.LiteralControl @__ctrl11;
+            // The first fragment comes from a builder not listed here. It has to open the table
+            // cell that the OTPType drop-down sits in.
+            @__parser.AddParsedSubObject(this.__BuildControl__control490());
+            @__parser.AddParsedSubObject(this.__BuildControlOTPType());
             // This fragment closes the method row and opens the Time Step cell, so it must stay
             // between the drop-down and TOTPTimeStep.
-            @__ctrl11 = this.__BuildControl__control495();
-            @__parser.AddParsedSubObject(@__ctrl11);
-            System.Web.UI.WebControls.TextBox @__ctrl12;
-            @__ctrl12 = this.__BuildControlTOTPTimeStep();
-            @__parser.AddParsedSubObject(@__ctrl12);
-            System.Web.UI.LiteralControl @__ctrl13;
+            @__parser.AddParsedSubObject(this.__BuildControl__control495());
+            @__parser.AddParsedSubObject(this.__BuildControlTOTPTimeStep());
             // Closes the Time Step row, after its hint text "Generally 30 or 60 seconds", and
             // opens the Clock Drift cell.
-            @__ctrl13 = this.__BuildControl__control496();
-            @__parser.AddParsedSubObject(@__ctrl13);
-            System.Web.UI.WebControls.TextBox @__ctrl36;
-            @__ctrl36 = this.__BuildControlTOTPClockDrift();
-            @__parser.AddParsedSubObject(@__ctrl36);
-            System.Web.UI.LiteralControl @__ctrl37;
+            @__parser.AddParsedSubObject(this.__BuildControl__control496());
+            @__parser.AddParsedSubObject(this.__BuildControlTOTPClockDrift());
             // Closes the Clock Drift row and opens the Counter cell.
-            @__ctrl37 = this.__BuildControl__control497();
-            @__parser.AddParsedSubObject(@__ctrl37);
-            System.Web.UI.WebControls.TextBox @__ctrl38;
-            @__ctrl38 = this.__BuildControlHOTPUserCounter();
-            @__parser.AddParsedSubObject(@__ctrl38);
-            System.Web.UI.LiteralControl @__ctrl39;
+            @__parser.AddParsedSubObject(this.__BuildControl__control497());
+            @__parser.AddParsedSubObject(this.__BuildControlHOTPUserCounter());
             // Closes the Counter row and opens the HOTP Digits cell.
-            @__ctrl39 = this.__BuildControl__control498();
-            @__parser.AddParsedSubObject(@__ctrl39);
-            System.Web.UI.WebControls.TextBox @__ctrl40;
-            @__ctrl40 = this.__BuildControlHOTPOTPDigits();
-            @__parser.AddParsedSubObject(@__ctrl40);
-            System.Web.UI.LiteralControl @__ctrl41;
+            @__parser.AddParsedSubObject(this.__BuildControl__control498());
+            @__parser.AddParsedSubObject(this.__BuildControlHOTPOTPDigits());
             // Closes the digits row and the first table. It then opens a second table for the
             // secret key, so everything after this call sits in the new table.
-            @__ctrl41 = this.__BuildControl__control499();
-            @__parser.AddParsedSubObject(@__ctrl41);
-            System.Web.UI.WebControls.Label @__ctrl42;
-            @__ctrl42 = this.__BuildControlLabel19();
-            @__parser.AddParsedSubObject(@__ctrl42);
-            System.Web.UI.LiteralControl @__ctrl43;
+            @__parser.AddParsedSubObject(this.__BuildControl__control499());
+            @__parser.AddParsedSubObject(this.__BuildControlLabel19());
             // Closes the "Secret Key:" caption cell and opens the cell that holds the key display
             // and the Clear button.
-            @__ctrl43 = this.__BuildControl__control500();
-            @__parser.AddParsedSubObject(@__ctrl43);
-            System.Web.UI.WebControls.Label @__ctrl44;
-            @__ctrl44 = this.__BuildControlOTPSecretKeyLabel();
-            @__parser.AddParsedSubObject(@__ctrl44);
-            System.Web.UI.LiteralControl @__ctrl45;
-            @__ctrl45 = this.__BuildControl__control501();
-            @__parser.AddParsedSubObject(@__ctrl45);
-            Telerik.Web.UI.RadButton @__ctrl46;
-            @__ctrl46 = this.__BuildControlClearOTPSecretButton();
-            @__parser.AddParsedSubObject(@__ctrl46);
-            System.Web.UI.LiteralControl @__ctrl47;
+            @__parser.AddParsedSubObject(this.__BuildControl__control500());
+            @__parser.AddParsedSubObject(this.__BuildControlOTPSecretKeyLabel());
+            @__parser.AddParsedSubObject(this.__BuildControl__control501());
+            @__parser.AddParsedSubObject(this.__BuildControlClearOTPSecretButton());
             // Closes the secret-key table, the padded div and the fieldset. The div and fieldset
             // are opened in markup before this section, so this fragment must stay last.
-            @__ctrl47 = this.__BuildControl__control502();
-            @__parser.AddParsedSubObject(@__ctrl47);
+            @__parser.AddParsedSubObject(this.__BuildControl__control502());
             this.__PageInspector_SetTraceData(@__ctrl, null, 67395, 5648, false);
             return @__ctrl;
         }
@@ -456,15 +410,9 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control505(Telerik.Web.UI.RadComboBoxItemCollection __ctrl) {
-            Telerik.Web.UI.RadComboBoxItem @__ctrl1;
-            @__ctrl1 = this.__BuildControl__control506();
-            @__ctrl.Add(@__ctrl1);
-            Telerik.Web.UI.RadComboBoxItem @__ctrl3;
-            @__ctrl3 = this.__BuildControl__control507();
-            @__ctrl.Add(@__ctrl3);
-            Telerik.Web.UI.RadComboBoxItem @__ctrl5;
-            @__ctrl5 = this.__BuildControl__control508();
-            @__ctrl.Add(@__ctrl5);
+            @__ctrl.Add(this.__BuildControl__control506());
+            @__ctrl.Add(this.__BuildControl__control507());
+            @__ctrl.Add(this.__BuildControl__control508());
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -474,12 +422,10 @@ namespace ASP {
             this.YubiType = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "YubiType";
-            global::System.Web.UI.WebControls.Unit @__unitWidth12 = new global::System.Web.UI.WebControls.Unit(155, global::System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.Width = @__unitWidth12;
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(155, global::System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Skin = "Metro";
             // Here the open list matches the box at 155px, because these item texts are short.
-            global::System.Web.UI.WebControls.Unit @__unitWidth13 = new global::System.Web.UI.WebControls.Unit(155, global::System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.DropDownWidth = @__unitWidth13;
+            @__ctrl.DropDownWidth = new global::System.Web.UI.WebControls.Unit(155, global::System.Web.UI.WebControls.UnitType.Pixel);
             // As with OTPType, switching the method does not run validators. The selection posts
             // back at once, so server code can respond to the new method.
             @__ctrl.CausesValidation = false;
@@ -512,8 +458,7 @@ namespace ASP {
             this.YubiTOTPTimeStep = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "YubiTOTPTimeStep";
-            global::System.Web.UI.WebControls.Unit @__unitWidth10 = new global::System.Web.UI.WebControls.Unit(151, global::System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.Width = @__unitWidth10;
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(151, global::System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.MaxLength = 100;
             @__ctrl.Text = "";
             this.__PageInspector_SetTraceData(@__ctrl, null, 75842, 102, false);
@@ -543,8 +488,7 @@ namespace ASP {
             this.YubiTOTPClockDrift = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "YubiTOTPClockDrift";
-            global::System.Web.UI.WebControls.Unit @__unitWidth10 = new global::System.Web.UI.WebControls.Unit(151, global::System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.Width = @__unitWidth10;
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(151, global::System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.MaxLength = 100;
             @__ctrl.Text = "";
             this.__PageInspector_SetTraceData(@__ctrl, null, 76505, 104, false);
@@ -574,8 +518,7 @@ namespace ASP {
             this.YubiHOTPUserCounter = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "YubiHOTPUserCounter";
-            global::System.Web.UI.WebControls.Unit @__unitWidth10 = new global::System.Web.UI.WebControls.Unit(151, global::System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.Width = @__unitWidth10;
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(151, global::System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.MaxLength = 100;
             @__ctrl.Text = "";
             this.__PageInspector_SetTraceData(@__ctrl, null, 77183, 105, false);
